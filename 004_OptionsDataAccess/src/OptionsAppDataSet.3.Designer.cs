@@ -536,7 +536,7 @@ namespace OptionsDataAccess {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class tblWatchRow : global::System.Data.DataRow {
+        public partial class tblWatchRow : global::System.Data.DataRow {
             private tblWatchDataTable tabletblWatch;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -585,7 +585,7 @@ namespace OptionsDataAccess {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class tblWatchStockRow : global::System.Data.DataRow {
+        public partial class tblWatchStockRow : global::System.Data.DataRow {
             private tblWatchStockDataTable tabletblWatchStock;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

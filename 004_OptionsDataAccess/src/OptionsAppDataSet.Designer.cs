@@ -558,6 +558,8 @@ namespace OptionsDataAccess {
                 this.columnIndicatorValue2 = base.Columns["IndicatorValue2"];
                 this.columnIndicatorId3 = base.Columns["IndicatorId3"];
                 this.columnIndicatorValue3 = base.Columns["IndicatorValue3"];
+                this.columnNextDivDate = base.Columns["NextDivDate"];
+                this.columnImportDataAuditId = base.Columns["ImportDataAuditId"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -636,6 +638,10 @@ namespace OptionsDataAccess {
                 base.Columns.Add(this.columnIndicatorId3);
                 this.columnIndicatorValue3 = new global::System.Data.DataColumn("IndicatorValue3", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnIndicatorValue3);
+                this.columnNextDivDate = new global::System.Data.DataColumn("NextDivDate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNextDivDate);
+                this.columnImportDataAuditId = new global::System.Data.DataColumn("ImportDataAuditId", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnImportDataAuditId);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                 this.columnTradeId}, true));
                 this.columnTradeId.AutoIncrement = true;

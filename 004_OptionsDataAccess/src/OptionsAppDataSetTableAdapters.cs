@@ -174,9 +174,6 @@ namespace OptionsDataAccess
 			adapter.InsertCommand.Parameters.Add("@GoalPriority",OleDbType.Integer,50,"GoalPriority");
 			adapter.InsertCommand.Parameters.Add("@GoalReached",OleDbType.Boolean,50,"GoalReached");
 			adapter.InsertCommand.Parameters.Add("@GoalTargetDate",OleDbType.DBDate,8,"GoalTargetDate");
-			// The new goal's id passed here is replaced by the @@IDENTITY value once the insert
-			// succeeds.
-			adapter.InsertCommand.Parameters.Add("@FinancialGoalId",OleDbType.Integer,50,"FinancialGoalId");
 			adapter.Fill(_tblFinancialGoal);
 			// Earliest target date first; goals sharing a date keep id order.
 			_tblFinancialGoal.DefaultView.Sort="GoalTargetDate,FinancialGoalId";

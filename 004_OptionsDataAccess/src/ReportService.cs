@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.OleDb;
 using Microsoft.Reporting.WinForms;
-using Options;
 
 namespace OptionsDataAccess
 {

@@ -4,7 +4,6 @@ using System.Data.OleDb;
 using System.Windows.Forms;
 using System.Threading;
 using System.ComponentModel;
-using OptionsTradingTracker;
 
 namespace OptionsDataAccess
 {

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.OleDb;
-using Options;
 using System.ComponentModel;
-using OptionsAppDataSetTableAdapters;
 
 namespace OptionsDataAccess
 {

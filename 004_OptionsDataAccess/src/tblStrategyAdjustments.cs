@@ -8,8 +8,8 @@ namespace OptionsDataAccess
 
 	/// <summary>
 	/// Holds the suggested adjustments per strategy and status, kept in tblStrategyAdjustments.xml
-	/// beside the executable. Once that file exists, it is the source of the table and the built-in
-	/// rows only seed it.
+	/// in the folder given (the user settings folder). Once that file exists, it is the source of
+	/// the table and the built-in rows only seed it.
 	/// </summary>
 	public class tblStrategyAdjustments
 	{
@@ -21,13 +21,15 @@ namespace OptionsDataAccess
 		/// Comment string
 		/// </summary>
 		private DataTable dt;
+		private string fileName;
 		/// <summary>
 		/// Defines the schema first, then either loads the saved file or seeds the defaults and
 		/// writes them. Exceptions from ReadXml or WriteXml, such as for a malformed file or a
 		/// folder without write access, propagate out of the constructor.
 		/// </summary>
-		public tblStrategyAdjustments()
+		public tblStrategyAdjustments(string path)
 		{
+            fileName = path + "tblStrategyAdjustments.xml";
             dt = new DataTable("tblStrategyAdjustments");
             // Column order matters because CreateAdjustmentXml fills rows by index: 0 is
             // StrategyId, 1 StatusId, 2 AdjustmentId and 3 Comment. Reordering these columns would
@@ -46,9 +48,9 @@ namespace OptionsDataAccess
 
             // WriteXml on a DataTable writes data only by default, with no schema. The columns
             // defined above therefore decide the types of the values loaded here.
-            if (File.Exists(Application.StartupPath + "\\tblStrategyAdjustments.xml"))
+            if (File.Exists(fileName))
             {
-                dt.ReadXml(Application.StartupPath + "\\tblStrategyAdjustments.xml");
+                dt.ReadXml(fileName);
                 // Returning here skips the defaults entirely. A change to CreateAdjustmentXml
                 // reaches a user only after the XML file is deleted.
                 return;
@@ -828,7 +830,37 @@ namespace OptionsDataAccess
 
             // Saves the whole table in one write. From the next start on, the constructor takes
             // the ReadXml path instead of seeding.
-            dt.WriteXml(Application.StartupPath + "\\tblStrategyAdjustments.xml");
+            dt.WriteXml(fileName);
         }
+	}
+
+	/// <summary>
+	/// The adjustments that tblStrategyAdjustments refers to by AdjustmentId, kept in
+	/// tblAdjustments.xml in the folder given, like tblStrategyAdjustments.
+	/// </summary>
+	public class tblAdjustments
+	{
+		private DataTable dt = new DataTable("tblAdjustments");
+
+		public tblAdjustments(string path)
+		{
+			dt.Columns.Add("AdjustmentId", typeof(System.Int32));
+			dt.Columns.Add("AdjustmentDesc", typeof(System.String));
+			if (File.Exists(path + "tblAdjustments.xml"))
+			{
+				dt.ReadXml(path + "tblAdjustments.xml");
+			}
+		}
+
+		public DataTable tbladjustments
+		{
+			get
+			{
+				lock (this)
+				{
+					return dt;
+				}
+			}
+		}
 	}
 }

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.OleDb;
 using System.Data.SqlClient;
-using OptionsDataAccess.OptionsAppDataSetTableAdapters;
 
 namespace OptionsDataAccess
 {
@@ -16,6 +15,8 @@ namespace OptionsDataAccess
         public OleDbDataAdapter adapter;
 
         private OptionsAppDataSet.tblTradeDataTable _tbltrade = new OptionsAppDataSet.tblTradeDataTable();
+
+        private DataView _journalView;
 
         public tblTrade(System.Data.OleDb.OleDbConnection con)
         {
@@ -62,6 +63,14 @@ namespace OptionsDataAccess
             adapter.UpdateCommand.Parameters.Add("@MarketTrendDow", OleDbType.Currency, 50, "MarketTrendDow");
             adapter.UpdateCommand.Parameters.Add("@MarketTrendSP", OleDbType.Currency, 50, "MarketTrendSP");
             adapter.UpdateCommand.Parameters.Add("@MarketTrendNas", OleDbType.Currency, 50, "MarketTrendNas");
+            adapter.UpdateCommand.Parameters.Add("@IndicatorId1", OleDbType.Integer, 50, "IndicatorId1");
+            adapter.UpdateCommand.Parameters.Add("@IncicatorValue1", OleDbType.VarChar, 50, "IncicatorValue1");
+            adapter.UpdateCommand.Parameters.Add("@IndicatorId2", OleDbType.Integer, 50, "IndicatorId2");
+            adapter.UpdateCommand.Parameters.Add("@IndicatorValue2", OleDbType.VarChar, 50, "IndicatorValue2");
+            adapter.UpdateCommand.Parameters.Add("@IndicatorId3", OleDbType.Integer, 50, "IndicatorId3");
+            adapter.UpdateCommand.Parameters.Add("@IndicatorValue3", OleDbType.VarChar, 50, "IndicatorValue3");
+            adapter.UpdateCommand.Parameters.Add("@NextDivDate", OleDbType.Date, 50, "NextDivDate");
+            adapter.UpdateCommand.Parameters.Add("@ImportDataAuditId", OleDbType.Integer, 50, "ImportDataAuditId");
             // The key comes after all the data columns, so updTrade has to declare it last as
             // well.
             adapter.UpdateCommand.Parameters.Add("@TradeId", OleDbType.Integer, 0, "TradeId");
@@ -108,9 +117,18 @@ namespace OptionsDataAccess
             adapter.InsertCommand.Parameters.Add("@MarketTrendDow", OleDbType.Currency, 50, "MarketTrendDow");
             adapter.InsertCommand.Parameters.Add("@MarketTrendSP", OleDbType.Currency, 50, "MarketTrendSP");
             adapter.InsertCommand.Parameters.Add("@MarketTrendNas", OleDbType.Currency, 50, "MarketTrendNas");
+            adapter.InsertCommand.Parameters.Add("@IndicatorId1", OleDbType.Integer, 50, "IndicatorId1");
+            adapter.InsertCommand.Parameters.Add("@IncicatorValue1", OleDbType.VarChar, 50, "IncicatorValue1");
+            adapter.InsertCommand.Parameters.Add("@IndicatorId2", OleDbType.Integer, 50, "IndicatorId2");
+            adapter.InsertCommand.Parameters.Add("@IndicatorValue2", OleDbType.VarChar, 50, "IndicatorValue2");
+            adapter.InsertCommand.Parameters.Add("@IndicatorId3", OleDbType.Integer, 50, "IndicatorId3");
+            adapter.InsertCommand.Parameters.Add("@IndicatorValue3", OleDbType.VarChar, 50, "IndicatorValue3");
+            adapter.InsertCommand.Parameters.Add("@NextDivDate", OleDbType.Date, 50, "NextDivDate");
+            adapter.InsertCommand.Parameters.Add("@ImportDataAuditId", OleDbType.Integer, 50, "ImportDataAuditId");
             adapter.InsertCommand.UpdatedRowSource = UpdateRowSource.None;
 
             adapter.Fill(tbltrade);
+            _journalView = new DataView(tbltrade);
             // Fill raises no RowUpdated events, so attaching the handler after loading loses
             // nothing. It only has to be in place before the first Update.
             adapter.RowUpdated += new OleDbRowUpdatedEventHandler(adapter_RowUpdated);
@@ -142,6 +160,17 @@ namespace OptionsDataAccess
             get
             {
                 return _tbltrade;
+            }
+        }
+
+        /// <summary>
+        /// The journal's own view of tbltrade; the journal screen sets its filter and sort.
+        /// </summary>
+        public DataView JournalView
+        {
+            get
+            {
+                return _journalView;
             }
         }
 

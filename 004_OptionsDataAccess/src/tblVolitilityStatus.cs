@@ -1,7 +1,6 @@
 using System.Data;
 using System.Data.OleDb;
 using System.Data.SqlClient;
-using OptionsDataAccess.OptionsAppDataSetTableAdapters;
 
 namespace OptionsDataAccess
 {

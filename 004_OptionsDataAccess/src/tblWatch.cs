@@ -22,9 +22,10 @@ namespace OptionsDataAccess
             //
             adapter.UpdateCommand = new OleDbCommand("updWatch", con);
             adapter.UpdateCommand.CommandType = CommandType.StoredProcedure;
-            // Parameters are positional: WatchName first, then WatchId as the key, matching
-            // updWatch; at most 50 characters of WatchName are sent.
+            // Parameters are positional: WatchName and OrderNum first, then WatchId as the key,
+            // matching updWatch; at most 50 characters of WatchName are sent.
             adapter.UpdateCommand.Parameters.Add("@WatchName", OleDbType.VarChar, 50, "WatchName");
+            adapter.UpdateCommand.Parameters.Add("@OrderNum", OleDbType.Integer, 8, "OrderNum");
             adapter.UpdateCommand.Parameters.Add("@WatchId", OleDbType.Integer, 8, "WatchId");
 
             //

@@ -262,7 +262,7 @@ namespace OptionsApp
 
             oleDBCmd = new OleDbCommand("Drop PROC delTradePlan", con);
             ExecuteWithoutExeption(oleDBCmd);
-            oleDBCmd.CommandText = "CREATE PROC delTradePlan AS DELETE * FROM tblTradePlan WHERE TradePlanRuleId=@TradePlanId;";
+            oleDBCmd.CommandText = "CREATE PROC delTradePlan AS DELETE * FROM tblTradePlan WHERE TradePlanId=@TradePlanId;";
             oleDBCmd.ExecuteNonQuery();
 
             oleDBCmd = new OleDbCommand("Drop PROC delTradePlanRule", con);

@@ -346,8 +346,8 @@ namespace OptionsApp
         internal void LoadSettings()
         {
             RefreshSecondsRemain = 10;
-            settingsTradeJournal = new AppSettings(ConOptionsApp, ProductLicese.TradeJournal);
-            settingsRetirementPlanner = new AppSettings(ConRetiresApp, ProductLicese.RetirementPlanner);
+            settingsTradeJournal = new AppSettings(ConOptionsApp, DorsaVan.ProductLicese.JRNL);
+            settingsRetirementPlanner = new AppSettings(ConRetiresApp, DorsaVan.ProductLicese.RPL);
         }
 
         /// <summary>

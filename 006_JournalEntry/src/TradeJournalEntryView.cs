@@ -173,7 +173,9 @@ namespace JournalEntry
                             leftTextWidth = size.Width;
                         break;
                     case 4:
-                        rightTextWidth = graphics.MeasureString("Max Risk: $" + this.maxRisk.ToString(), textFont, this.Width - 26).Width;
+                        size = graphics.MeasureString("Profit: $" + this.tradeProfit.ToString(), textFont, this.Width - 26);
+                        if (size.Width > this.leftTextWidth)
+                            leftTextWidth = size.Width;
                         break;
                     case 5:
                         size = graphics.MeasureString("Return: $" + this.tradeReturn.ToString() + "%", textFont, this.Width - 26);
@@ -207,8 +209,10 @@ namespace JournalEntry
                         if (size.Width > this.rightTextWidth)
                             rightTextWidth = size.Width;
                         break;
-                    case 4: //we let the left side do this
-                        size = graphics.MeasureString("Return: $" + this.tradeReturn.ToString(), textFont, this.Width - 26);
+                    case 4:
+                        size = graphics.MeasureString("Max Risk: $" + this.maxRisk.ToString(), textFont, this.Width - 26);
+                        if (size.Width > this.rightTextWidth)
+                            rightTextWidth = size.Width;
                         break;
                     case 5:
                         size = graphics.MeasureString("Max Reward: $" + this.maxReward.ToString(), textFont, this.Width - 26);

@@ -104,7 +104,7 @@ namespace AlphaCalendars
                     return "January";
                
                 case(2):
-                    return "Febuary";
+                    return "February";
 
                 case(3):
                     return "March";

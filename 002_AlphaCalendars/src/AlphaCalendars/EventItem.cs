@@ -306,7 +306,7 @@ namespace AlphaCalendars
             }
 
             /// <summary>
-            /// Expects the text shape produced by ConvertTo, split on ';' and ':', taking the date
+            /// Expects the text shape produced by ConvertTo, split on "; " and " : ", taking the date
             /// from part 1 and the text from part 3. Any failure gives a default item.
             /// </summary>
             public override object ConvertFrom(ITypeDescriptorContext context, CultureInfo info, object value) {
@@ -314,7 +314,7 @@ namespace AlphaCalendars
                     string data = (string)value;
 
                     try {
-                        string[] times = data.Split(new char[] { ';', ':' });
+                        string[] times = data.Split(new string[] { "; ", " : " }, StringSplitOptions.None);
                         return new EventItem(DateTime.Parse(times[1]), times[3]);
                     } catch {
                         return new EventItem();
@@ -359,7 +359,7 @@ namespace AlphaCalendars
                 if (value is string) {
                     string data = (string)value;
                     try {
-                        string[] times = data.Split(new char[] { ';', ':' });
+                        string[] times = data.Split(new string[] { "; ", " : " }, StringSplitOptions.None);
                         // Tag is passed as null here, while the failure path below uses an empty
                         // tag.
                         return new EventItem(DateTime.Parse(times[1]), times[3], null);

@@ -608,9 +608,11 @@ namespace AlphaCalendars
 					cell.IsSelected = false;
 				}
 				// Cells of other months are drawn only when ShowOtherMonth is set; hidden cells
-				// get Visible false, which the mouse handlers use to ignore them.
+				// get Visible false, which the mouse handlers use to ignore them, and drawn cells
+				// get it back.
 				if (cell.CellDate.Month == this.DisplayDate.Date.Month || this.ShowOtherMonth)
 				{
+					cell.Visible = true;
 					cell.Draw(e.Graphics);
 				}
 				else

@@ -182,12 +182,13 @@ namespace AlphaCalendars
 									WordBreakIndex = Item.EventText.LastIndexOf(" ", Item.EventText.Length - LengthOfTextLeft + CharLimit);
 								}
 								// Adding 1 keeps the space at the end of the drawn piece, so the
-								// next line starts at the next word. If no space is found,
-								// LastIndexOf returns -1, which becomes 0 here and selects the
-								// hard cut of exactly CharLimit characters below.
+								// next line starts at the next word. If no space is found after
+								// the line start (LastIndexOf gives -1 or a space of an earlier
+								// line), the hard cut of exactly CharLimit characters below is
+								// taken.
 								WordBreakIndex = WordBreakIndex + 1;
 								string StringtoDraw = "";
-								if (WordBreakIndex != 0) {
+								if (WordBreakIndex > Item.EventText.Length - LengthOfTextLeft) {
 									StringtoDraw = Item.EventText.Substring(Item.EventText.Length - LengthOfTextLeft, WordBreakIndex - (Item.EventText.Length - LengthOfTextLeft));
 								} else {
 									StringtoDraw = Item.EventText.Substring(Item.EventText.Length - LengthOfTextLeft, CharLimit);

@@ -242,9 +242,9 @@ namespace AlphaCalendars
             if (iYear == 0)
                iYear = DateTime.Now.Year;
             else if (iYear < m_minyear)
-               m_year = DateTime.Now.Year;
+               iYear = DateTime.Now.Year;
             else if (iYear > m_maxyear)
-               m_year = DateTime.Now.Year;
+               iYear = DateTime.Now.Year;
 
             // Setting the year already shown does nothing: the months are not updated, YearChange
             // is not raised and nothing is repainted.

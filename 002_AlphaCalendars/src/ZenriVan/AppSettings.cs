@@ -101,7 +101,7 @@ namespace ZenriVan {
             // itself.
             if (FirstTime) {
                 InstallDate = DateTime.Now;
-                SerialNum snm = new SerialNum();
+                DorsaVan.SerialNum snm = new DorsaVan.SerialNum();
                 SerialNumber = snm.serialNum;
                 SystemTray = true;
                 Startup = true;

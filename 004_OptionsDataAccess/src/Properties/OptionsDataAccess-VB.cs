@@ -73,10 +73,11 @@ namespace OptionsDataAccess
             //
             // Standard Update SP.
             //
-            adapter.UpdateCommand = new OleDbCommand("updPosition", con);
-            adapter.UpdateCommand.CommandType = CommandType.StoredProcedure;
+            // DBUpgrade v5 drops the saved queries insPosition and updPosition, so the statements
+            // are sent as text, with the OrderNum and ExitCommission columns added since.
+            adapter.UpdateCommand = new OleDbCommand("update tblPosition set TradeId = @TradeId, Symbol = @Symbol, PositionTypeId = @PositionTypeId, Quantity = @Quantity, OpenPrice = @OpenPrice, StrikePrice = @StrikePrice, Commission = @Commission, CurrentPrice = @CurrentPrice, ExitPrice = @ExitPrice, StrikeMonth = @StrikeMonth, StrikeYear = @StrikeYear, ExitDate = @ExitDate, OrderNum = @OrderNum, ExitCommission = @ExitCommission where PositionId = @PositionId", con);
             // OLE DB passes parameters by position, not by name, so this order must match the
-            // parameter order declared in updPosition; PositionId comes last as the row key.
+            // placeholder order in the statement; PositionId comes last as the row key.
             adapter.UpdateCommand.Parameters.Add("@TradeId", OleDbType.Integer, 0, "TradeId");
             // For a variable-length type the size is the most characters sent, so at most 8
             // characters of Symbol reach the query.
@@ -91,6 +92,8 @@ namespace OptionsDataAccess
             adapter.UpdateCommand.Parameters.Add("@StrikeMonth", OleDbType.Integer, 8, "StrikeMonth");
             adapter.UpdateCommand.Parameters.Add("@StrikeYear", OleDbType.Integer, 8, "StrikeYear");
             adapter.UpdateCommand.Parameters.Add("@ExitDate", OleDbType.DBDate, 8, "ExitDate");
+            adapter.UpdateCommand.Parameters.Add("@OrderNum", OleDbType.Integer, 8, "OrderNum");
+            adapter.UpdateCommand.Parameters.Add("@ExitCommission", OleDbType.Currency, 8, "ExitCommission");
             adapter.UpdateCommand.Parameters.Add("@PositionId", OleDbType.Integer, 0, "PositionId");
 
             //
@@ -103,8 +106,7 @@ namespace OptionsDataAccess
             //
             // Standard Insert SP.
             //
-            adapter.InsertCommand = new OleDbCommand("insPosition", con);
-            adapter.InsertCommand.CommandType = CommandType.StoredProcedure;
+            adapter.InsertCommand = new OleDbCommand("insert into tblPosition (TradeId, Symbol, PositionTypeId, Quantity, OpenPrice, StrikePrice, Commission, CurrentPrice, ExitPrice, StrikeMonth, StrikeYear, ExitDate, OrderNum, ExitCommission) values (@TradeId, @Symbol, @PositionTypeId, @Quantity, @OpenPrice, @StrikePrice, @Commission, @CurrentPrice, @ExitPrice, @StrikeMonth, @StrikeYear, @ExitDate, @OrderNum, @ExitCommission)", con);
             // Same order as the update list but without PositionId, which the database generates
             // and adapter_RowUpdated writes back into the row.
             adapter.InsertCommand.Parameters.Add("@TradeId", OleDbType.Integer, 8, "TradeId");
@@ -119,6 +121,8 @@ namespace OptionsDataAccess
             adapter.InsertCommand.Parameters.Add("@StrikeMonth", OleDbType.Integer, 8, "StrikeMonth");
             adapter.InsertCommand.Parameters.Add("@StrikeYear", OleDbType.Integer, 8, "StrikeYear");
             adapter.InsertCommand.Parameters.Add("@ExitDate", OleDbType.DBDate, 8, "ExitDate");
+            adapter.InsertCommand.Parameters.Add("@OrderNum", OleDbType.Integer, 8, "OrderNum");
+            adapter.InsertCommand.Parameters.Add("@ExitCommission", OleDbType.Currency, 8, "ExitCommission");
 
             // fill the data table
             adapter.Fill(_tblPosition);

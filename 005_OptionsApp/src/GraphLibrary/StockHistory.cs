@@ -4,8 +4,9 @@ using System.Web;
 using System.IO;
 using System.Net;
 using System.Text;
+using OptionsApp.GraphLibrary;
 
-namespace OptionsApp.GraphLibrary
+namespace OptionsDataAccess
 {
     /// <summary>
     /// The stock history provides a strongly typed
@@ -39,6 +40,8 @@ namespace OptionsApp.GraphLibrary
         private string _symbol;
         private int _startYear;
         private int _endYear;
+        private string _dataPath = DATA_PATH;
+        private bool _currentData;
 
         /// <summary>
         /// Constructor
@@ -51,6 +54,65 @@ namespace OptionsApp.GraphLibrary
         public StockHistory(string symbol, int start, int end)
         {
             this.Refresh(symbol, start, end);
+        }
+
+        /// <summary>
+        /// Keeps the cache in dataPath. With currentData, a cache file not written today is
+        /// loaded again from the web.
+        /// </summary>
+        public StockHistory(string symbol, int start, int end, string dataPath, bool currentData)
+        {
+            this._dataPath = dataPath;
+            this._currentData = currentData;
+            this.Refresh(symbol, start, end);
+        }
+
+        /// <summary>
+        /// The history of symbol from startYear to endYear, or null when it can't be had.
+        /// </summary>
+        public static StockHistory GetStockHistory(string symbol, int startYear, int endYear, string dataPath, bool currentData = false)
+        {
+            try
+            {
+                return new StockHistory(symbol, startYear, endYear, dataPath, currentData);
+            }
+            catch
+            {
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// The cached quotes: Date, Adjusted, Open, Close, High and Low.
+        /// </summary>
+        public DataTable HistoryData
+        {
+            get { return this._dataTable; }
+        }
+
+        /// <summary>
+        /// Annualised standard deviation of the daily log returns of the adjusted closing price
+        /// in this list, e.g. 0.25 for 25%.
+        /// </summary>
+        public double HistoricVolatility
+        {
+            get
+            {
+                int n = this.Count - 1;
+                if (n < 2)
+                    return 0;
+                double[] r = new double[n];
+                double mean = 0;
+                for (int i = 0; i < n; i++)
+                {
+                    r[i] = Math.Log(this[i].Adjusted / this[i + 1].Adjusted);
+                    mean += r[i] / n;
+                }
+                double sum = 0;
+                foreach (double x in r)
+                    sum += (x - mean) * (x - mean);
+                return Math.Sqrt(sum / (n - 1) * 252);
+            }
         }
 
         public void Refresh(string symbol, int start, int end)
@@ -337,7 +399,7 @@ namespace OptionsApp.GraphLibrary
 
         private string GetCacheFile()
         {
-            string basePath = Path.GetFullPath(DATA_PATH);
+            string basePath = Path.GetFullPath(this._dataPath);
             // The symbol becomes the file name, for example " MSFT " gives msft.xml. A name that
             // resolves outside the data folder is rejected.
             string cacheFile = Path.GetFullPath(Path.Combine(basePath, this._symbol.ToLower().Trim() + ".xml"));
@@ -388,7 +450,7 @@ namespace OptionsApp.GraphLibrary
             if (File.Exists(cacheFile))
             {
                 this.LoadCache(cacheFile);
-                if (this.CheckCache())
+                if (this.CheckCache() && !(this._currentData && File.GetLastWriteTime(cacheFile).Date < DateTime.Today))
                     loadWebData = false;
             }
 

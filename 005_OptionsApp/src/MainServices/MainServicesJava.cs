@@ -15,4 +15,7 @@ namespace OptionsApp.MainServices {
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4927")]
     public delegate void UpgradeDateCompletedEventHandler(object sender, UpgradeDateCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4927")]
+    public delegate void ValidRegistrationCompletedEventHandler(object sender, ValidRegistrationCompletedEventArgs e);
 }
