@@ -23,9 +23,8 @@ namespace OptionsDataAccess
       string[] lines = System.IO.File.ReadAllLines(fullOutPutFilePath);
       for (int i = 0; i < lines.Length; i++)
       {
-        // This parses as (firstRowIsHeader && i == 0) || i > 0, so line 0 is imported only when
-        // firstRowIsHeader is true.
-        if (firstRowIsHeader && i == 0 || i > 0)
+        // Line 0 is skipped when it is a header.
+        if (!firstRowIsHeader && i == 0 || i > 0)
         {
           string[] cells = lines[i].Split(new char[] { '\t' });
           DataRow dr = dv.Table.NewRow();
@@ -48,7 +47,7 @@ namespace OptionsDataAccess
       string[] lines = System.IO.File.ReadAllLines(fullOutPutFilePath);
       for (int i = 0; i < lines.Length; i++)
       {
-        if (firstRowIsHeader && i == 0 || i > 0)
+        if (!firstRowIsHeader && i == 0 || i > 0)
         {
           string[] cells = lines[i].Split(new char[] { ',' });
           DataRow dr = dv.Table.NewRow();

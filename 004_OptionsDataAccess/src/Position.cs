@@ -194,12 +194,11 @@ namespace OptionsDataAccess
                 }
                 else
                 {
-                    // For closed positions the exit commission is added to the value here, and
-                    // NetDebit adds it too, so it appears on both sides of ProfitOrLoss.
+                    // The exit commission is counted once, in NetDebit.
                     if (SecurityTypeId == SecurityTypeId.Stock)
-                        return ExitPrice * Quantity +ExitCommission;
+                        return ExitPrice * Quantity;
                     else
-                        return ExitPrice * (Quantity * 100) + ExitCommission;
+                        return ExitPrice * (Quantity * 100);
                 }
             }
         }

@@ -67,7 +67,7 @@ namespace OptionsDataAccess
         {
             if (OverrideDataConnection)
             {
-                QuoteDateYahooDataSourceStockSimulate(quoteStringList); 
+                QuotesFromServerStock.AddRange(QuoteDateYahooDataSourceStockSimulate(quoteStringList));
             }
             else
             {
@@ -111,15 +111,17 @@ namespace OptionsDataAccess
                 // holds no blank symbol.
                 quoteString = quoteString.TrimEnd(',');
                 string erroTracking = "";
+                System.Net.HttpWebResponse response = null;
+                System.IO.StreamReader reader = null;
                 try
                 {
                     // The f= codes fix the CSV column order that the index-based parsing below
                     // depends on (0 symbol, 1 price, 2 date, 3 time, 4 change and so on).
                     System.Net.WebRequest req = System.Net.WebRequest.Create("http://download.finance.yahoo.com/d/quotes.csv?s=" + quoteString + "&f=sl1d1t1c1ohgvj1pp2owern&e=.csv");
                     req.Timeout = 30000;
-                    System.Net.HttpWebResponse response = (System.Net.HttpWebResponse)req.GetResponse();
+                    response = (System.Net.HttpWebResponse)req.GetResponse();
                     System.IO.Stream responseStream = response.GetResponseStream();
-                    System.IO.StreamReader reader = new System.IO.StreamReader(responseStream);
+                    reader = new System.IO.StreamReader(responseStream);
                     string line = reader.ReadLine();
                     while (line != null)
                     {
@@ -136,16 +138,16 @@ namespace OptionsDataAccess
                             {
                                 continue;
                             }
-                            // Numbers are parsed with the UI culture, so a locale whose decimal
-                            // separator is a comma would misread the service's dot-decimal values.
-                            quoteData.price = Math.Round(Convert.ToDecimal(Convert.ToDecimal(splitData[1].Replace("\"", ""), System.Globalization.CultureInfo.CurrentUICulture), System.Globalization.CultureInfo.CurrentCulture), 2);
+                            // The service writes dot-decimal numbers and US dates, so they are
+                            // parsed in the invariant culture.
+                            quoteData.price = Math.Round(Convert.ToDecimal(Convert.ToDecimal(splitData[1].Replace("\"", ""), System.Globalization.CultureInfo.InvariantCulture), System.Globalization.CultureInfo.CurrentCulture), 2);
                             try
                             {
                                 if (splitData[2] != null && splitData[2] != "" && splitData[2].IndexOf("N/A") < 0)
                                 {
                                     // Inserts a space before am or pm so that a time such as
                                     // "4:00pm" becomes "4:00 pm" and DateTime can parse it.
-                                    quoteData.date = Convert.ToDateTime(Convert.ToDateTime(splitData[2].Replace("\"", "") + " " + splitData[3].ToLower(CultureInfo.CurrentCulture).Replace("\"", "").Replace("pm", " pm").Replace("am", " am"), System.Globalization.CultureInfo.CurrentUICulture), System.Globalization.CultureInfo.CurrentCulture);
+                                    quoteData.date = Convert.ToDateTime(Convert.ToDateTime(splitData[2].Replace("\"", "") + " " + splitData[3].ToLower(CultureInfo.CurrentCulture).Replace("\"", "").Replace("pm", " pm").Replace("am", " am"), System.Globalization.CultureInfo.InvariantCulture), System.Globalization.CultureInfo.CurrentCulture);
                                 }
                                 // else Null or empty or equal as "n/a"
                                 else
@@ -162,7 +164,7 @@ namespace OptionsDataAccess
                             {
                                 if (splitData[4] != null && splitData[4] != "" && splitData[4].IndexOf("N/A") < 0)
                                 {
-                                    quoteData.change = Math.Round(Convert.ToDecimal(Convert.ToDecimal(splitData[4].Replace("\"", ""), System.Globalization.CultureInfo.CurrentUICulture), System.Globalization.CultureInfo.CurrentCulture), 2);
+                                    quoteData.change = Math.Round(Convert.ToDecimal(Convert.ToDecimal(splitData[4].Replace("\"", ""), System.Globalization.CultureInfo.InvariantCulture), System.Globalization.CultureInfo.CurrentCulture), 2);
                                 }
                                 else
                                 {
@@ -180,7 +182,7 @@ namespace OptionsDataAccess
 
                                 if (splitData[5] != null && splitData[5] != "" && splitData[5].IndexOf("N/A") < 0)
                                 {
-                                    quoteData.open = Math.Round(Convert.ToDecimal(Convert.ToDecimal(splitData[5].Replace("\"", ""), System.Globalization.CultureInfo.CurrentUICulture), System.Globalization.CultureInfo.CurrentCulture), 2);
+                                    quoteData.open = Math.Round(Convert.ToDecimal(Convert.ToDecimal(splitData[5].Replace("\"", ""), System.Globalization.CultureInfo.InvariantCulture), System.Globalization.CultureInfo.CurrentCulture), 2);
                                 }
                                 else
                                 {
@@ -198,7 +200,7 @@ namespace OptionsDataAccess
                             {
                                 if (splitData[6] != null && splitData[6] != "" && splitData[6].IndexOf("N/A") < 0)
                                 {
-                                    quoteData.high = Math.Round(Convert.ToDecimal(Convert.ToDecimal(splitData[6].Replace("\"", ""), System.Globalization.CultureInfo.CurrentUICulture), System.Globalization.CultureInfo.CurrentCulture), 2);
+                                    quoteData.high = Math.Round(Convert.ToDecimal(Convert.ToDecimal(splitData[6].Replace("\"", ""), System.Globalization.CultureInfo.InvariantCulture), System.Globalization.CultureInfo.CurrentCulture), 2);
                                 }
                                 else
                                 {
@@ -214,7 +216,7 @@ namespace OptionsDataAccess
                             {
                                 if (splitData[7] != null && splitData[7] != "" && splitData[7].IndexOf("N/A") < 0)
                                 {
-                                    quoteData.low = Math.Round(Convert.ToDecimal(Convert.ToDecimal(splitData[7].Replace("\"", ""), System.Globalization.CultureInfo.CurrentUICulture), System.Globalization.CultureInfo.CurrentCulture), 2);
+                                    quoteData.low = Math.Round(Convert.ToDecimal(Convert.ToDecimal(splitData[7].Replace("\"", ""), System.Globalization.CultureInfo.InvariantCulture), System.Globalization.CultureInfo.CurrentCulture), 2);
                                 }
                                 else
                                 {
@@ -230,7 +232,7 @@ namespace OptionsDataAccess
                             {
                                 if (splitData[8] != null && splitData[8] != "" && splitData[8].IndexOf("N/A") < 0)
                                 {
-                                    quoteData.volume = Convert.ToDecimal(Convert.ToDecimal(splitData[8].Replace("\"", ""), System.Globalization.CultureInfo.CurrentUICulture), System.Globalization.CultureInfo.CurrentCulture);
+                                    quoteData.volume = Convert.ToDecimal(Convert.ToDecimal(splitData[8].Replace("\"", ""), System.Globalization.CultureInfo.InvariantCulture), System.Globalization.CultureInfo.CurrentCulture);
                                 }
                                 else
                                 {
@@ -254,7 +256,7 @@ namespace OptionsDataAccess
                             {
                                 if (splitData[10] != null && splitData[10] != "" && splitData[10].IndexOf("N/A") < 0)
                                 {
-                                    quoteData.PrevClose = Math.Round(Convert.ToDecimal(Convert.ToDecimal(splitData[10].Replace("\"", ""), System.Globalization.CultureInfo.CurrentUICulture), System.Globalization.CultureInfo.CurrentCulture), 2);
+                                    quoteData.PrevClose = Math.Round(Convert.ToDecimal(Convert.ToDecimal(splitData[10].Replace("\"", ""), System.Globalization.CultureInfo.InvariantCulture), System.Globalization.CultureInfo.CurrentCulture), 2);
                                 }
                                 else
                                 {
@@ -270,7 +272,7 @@ namespace OptionsDataAccess
                             {
                                 if (splitData[11] != null && splitData[11] != "" && splitData[11].IndexOf("N/A") < 0)
                                 {
-                                    quoteData.PctChange = Convert.ToDouble(Convert.ToDouble(splitData[11].Replace("\"", "").Replace("%", ""), System.Globalization.CultureInfo.CurrentUICulture), System.Globalization.CultureInfo.CurrentCulture);
+                                    quoteData.PctChange = Convert.ToDouble(Convert.ToDouble(splitData[11].Replace("\"", "").Replace("%", ""), System.Globalization.CultureInfo.InvariantCulture), System.Globalization.CultureInfo.CurrentCulture);
                                 }
                                 else
                                 {
@@ -290,7 +292,7 @@ namespace OptionsDataAccess
                                 if (splitData[13] != null && splitData[13] != "" && splitData[13].IndexOf("N/A") < 0)
                                 {
                                     string[] annArray = splitData[13].Replace("\"", "").Split('-');
-                                    quoteData.AnnRange = Convert.ToDecimal(annArray[0].Trim(), System.Globalization.CultureInfo.CurrentUICulture).ToString("c", System.Globalization.CultureInfo.CurrentCulture) + " - " + Convert.ToDecimal(annArray[1].Trim(), System.Globalization.CultureInfo.CurrentUICulture).ToString("c", System.Globalization.CultureInfo.CurrentCulture);
+                                    quoteData.AnnRange = Convert.ToDecimal(annArray[0].Trim(), System.Globalization.CultureInfo.InvariantCulture).ToString("c", System.Globalization.CultureInfo.CurrentCulture) + " - " + Convert.ToDecimal(annArray[1].Trim(), System.Globalization.CultureInfo.InvariantCulture).ToString("c", System.Globalization.CultureInfo.CurrentCulture);
                                 }
                                 else
                                 {
@@ -307,7 +309,7 @@ namespace OptionsDataAccess
                             {
                                 if (splitData[14] != null && splitData[14] != "" && splitData[14].IndexOf("N/A") < 0)
                                 {
-                                    quoteData.earns = Convert.ToDecimal(Convert.ToDecimal(splitData[14].Replace("\"", ""), System.Globalization.CultureInfo.CurrentUICulture), System.Globalization.CultureInfo.CurrentCulture);
+                                    quoteData.earns = Convert.ToDecimal(Convert.ToDecimal(splitData[14].Replace("\"", ""), System.Globalization.CultureInfo.InvariantCulture), System.Globalization.CultureInfo.CurrentCulture);
                                 }
                                 else
                                 {
@@ -323,7 +325,7 @@ namespace OptionsDataAccess
                             {
                                 if (splitData[15] != null && splitData[15] != "" && splitData[15].IndexOf("N/A") < 0)
                                 {
-                                    quoteData.PE = Math.Round(Convert.ToDecimal(Convert.ToDecimal(splitData[15].Replace("\"", ""), System.Globalization.CultureInfo.CurrentUICulture), System.Globalization.CultureInfo.CurrentCulture), 2);
+                                    quoteData.PE = Math.Round(Convert.ToDecimal(Convert.ToDecimal(splitData[15].Replace("\"", ""), System.Globalization.CultureInfo.InvariantCulture), System.Globalization.CultureInfo.CurrentCulture), 2);
                                 }
                                 else
                                 {
@@ -399,12 +401,16 @@ namespace OptionsDataAccess
                         DataConnectionFailed(this, new EventArgs());
                     }
                 }
+                finally
+                {
+                    if (reader != null) reader.Close();
+                    if (response != null) response.Close();
+                }
             }
             return QuotesFromServerStock;
         }
         /// <summary>
-        /// Builds random quotes in offline mode; the result goes only to the return value, while
-        /// the caller still returns QuotesFromServerStock.
+        /// Builds random quotes in offline mode; the caller adds them to QuotesFromServerStock.
         /// </summary>
         private System.Collections.Generic.List<QuoteStockData> QuoteDateYahooDataSourceStockSimulate(System.Collections.Generic.List<string> quoteStringList)
         {
@@ -524,7 +530,7 @@ namespace OptionsDataAccess
                         string[] values = altered.Split(' ');
                         if (values[0].ToUpper() != "N/A")
                         {
-                            option.strikePrice = Convert.ToDecimal(values[0]);
+                            option.strikePrice = Convert.ToDecimal(values[0], System.Globalization.CultureInfo.InvariantCulture);
                         }
                         if (values[1].ToUpper() != "N/A")
                         {
@@ -532,19 +538,19 @@ namespace OptionsDataAccess
                         }
                         if (values[2].ToUpper() != "N/A")
                         {
-                            option.priceLast = Convert.ToDecimal(values[2]);
+                            option.priceLast = Convert.ToDecimal(values[2], System.Globalization.CultureInfo.InvariantCulture);
                         }
                         if (values[3].ToUpper() != "N/A")
                         {
-                            option.OptionChange = Convert.ToDouble(values[3]);
+                            option.OptionChange = Convert.ToDouble(values[3], System.Globalization.CultureInfo.InvariantCulture);
                         }
                         if (values[4].ToUpper() != "N/A")
                         {
-                            option.priceBid = Convert.ToDecimal(values[4]);
+                            option.priceBid = Convert.ToDecimal(values[4], System.Globalization.CultureInfo.InvariantCulture);
                         }
                         if (values[5].ToUpper() != "N/A")
                         {
-                            option.priceAsk = Convert.ToDecimal(values[5]);
+                            option.priceAsk = Convert.ToDecimal(values[5], System.Globalization.CultureInfo.InvariantCulture);
                         }
                         if (values[6].ToUpper() != "N/A")
                         {

@@ -403,9 +403,9 @@ namespace OptionsDataAccess
 
                     case StrategyId.BullPutSpread:
                         // Spread width plus net premium, times shares. For example, strikes 50 and
-                        // 45 with net premium -1.50 and Quantity 1 give (50 - 45 - 1.50) * 100 =
-                        // 350.
-                        return (Positions[0].StrikePrice - Positions[1].StrikePrice + NetPremiumWithCommission) * (Positions[0].Quantity * 100);
+                        // 45 with net premium -1.50 and long put Quantity 1 give (50 - 45 - 1.50) *
+                        // 100 = 350.
+                        return (Positions[0].StrikePrice - Positions[1].StrikePrice + NetPremiumWithCommission) * (Positions[1].Quantity * 100);
 
                     case StrategyId.CallBackSpread:
                         return NetDebit;
@@ -725,7 +725,7 @@ namespace OptionsDataAccess
             set
             {
                 if (tradeRow != null) tradeRow.ExitStrategySecondary = value;
-                else _ExitStrategySecondary = "";
+                else _ExitStrategySecondary = value;
             }
         }
 
@@ -1481,8 +1481,8 @@ namespace OptionsDataAccess
         {
             get
             {
-                // Gives 0 when the stock price has not moved since entry.
-                if (PriceChange == 0)
+                // Gives 0 when the stock price has not moved since entry or stands at the target.
+                if (PriceChange == 0 || PriceTargetDiff == 0)
                 {
                     return 0;
                 }

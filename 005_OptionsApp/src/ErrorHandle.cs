@@ -79,7 +79,7 @@ namespace OptionsApp
                 }
                 else
                 {
-                    MessageBox.Show("Unable to report error over internet. To report error email support@examplesoftware.example \n\rIn email attach the file: RanchAdminErrorLog.txt located in the application folder.\n\rAdditional help is in the help file.", "Error could not be sent", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show("Unable to report error over internet. To report error email support@examplesoftware.example \n\rIn email attach the file: LogFile.txt located in the TradeJournal folder of your application data.\n\rAdditional help is in the help file.", "Error could not be sent", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     ErrorHandle.LogErrror(ex, false, specialDebugMessage);
                     return true;
                 }

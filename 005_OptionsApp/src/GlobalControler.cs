@@ -2,12 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Data.OleDb;
 using System.Data;
-using OptionsApp.OptionsAppDataSetTableAdapters;
 using OptionsDataAccess;
 using ZenriVan;
 using DorsaVan;
-using OptionsApp.Reports;
-using OptionsApp.Jobs;
 
 
 namespace OptionsApp

@@ -4,7 +4,7 @@ using Compona.Windows.Forms;
 using System.Windows.Forms;
 
 
-namespace OptionsApp
+namespace ZenriVan
 {
 	/// <summary>
 	/// Text box that accepts integer values, right aligned.

@@ -225,7 +225,7 @@ namespace OptionsApp
             {
                 if (lstWatchId.SelectedIndex < 0)
                 {
-                    MessageBox.Show("Account Selection Required");
+                    MessageBox.Show("Watch List Selection Required");
                     return;
                 }
 
@@ -386,27 +386,26 @@ namespace OptionsApp
                     decimal decTmp;
                     int intTmp;
                     string colName = c.ColumnName;
-                    // The target type for each file column is taken from the tbltrade schema, but
-                    // the value is written to the stock ticker row. A value that is DBNull, empty
-                    // or does not parse is skipped. An existing ticker keeps its stored value and
-                    // a new one keeps the column default.
-                    if (global.trade.tbltrade.Columns[colName].DataType == typeof(DateTime) && row[c.ColumnName] != DBNull.Value &&
+                    // The target type for each file column is taken from the stock ticker schema.
+                    // A value that is DBNull, empty or does not parse is skipped. An existing
+                    // ticker keeps its stored value and a new one keeps the column default.
+                    if (global.stockTicker.tblstockticker.Columns[colName].DataType == typeof(DateTime) && row[c.ColumnName] != DBNull.Value &&
                         (string)row[c.ColumnName] != string.Empty && DateTime.TryParse(row[c.ColumnName].ToString(), out dTmp))
                     {
                         rowToUpdate[colName] = dTmp;
                     }
-                    else if (global.trade.tbltrade.Columns[colName].DataType == typeof(decimal) &&
+                    else if (global.stockTicker.tblstockticker.Columns[colName].DataType == typeof(decimal) &&
                              row[c.ColumnName] != DBNull.Value &&
                              (string)row[c.ColumnName] != string.Empty && decimal.TryParse(row[c.ColumnName].ToString(), out decTmp))
                     {
                         rowToUpdate[colName] = decTmp;
                     }
-                    else if (global.trade.tbltrade.Columns[colName].DataType == typeof(int) && row[c.ColumnName] != DBNull.Value &&
+                    else if (global.stockTicker.tblstockticker.Columns[colName].DataType == typeof(int) && row[c.ColumnName] != DBNull.Value &&
                              (string)row[c.ColumnName] != string.Empty && int.TryParse(row[c.ColumnName].ToString(), out intTmp))
                     {
                         rowToUpdate[colName] = intTmp;
                     }
-                    else if (global.trade.tbltrade.Columns[colName].DataType == typeof(string) && row[c.ColumnName] != DBNull.Value)
+                    else if (global.stockTicker.tblstockticker.Columns[colName].DataType == typeof(string) && row[c.ColumnName] != DBNull.Value)
                     {
                         rowToUpdate[colName] = row[c.ColumnName].ToString();
 

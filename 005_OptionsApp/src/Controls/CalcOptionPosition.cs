@@ -276,20 +276,25 @@ namespace OptionsApp.Controls
          }
       }
 
+      // Expiry of an option leg, set by the calculator from its expiry or the chain row picked.
+      private int strikeMonth = 0;
       public int StrikeMonth
       {
          get
          {
-             return 0;
+             return strikeMonth;
          }
+         set { strikeMonth = value; }
       }
 
+      private int strikeYear = 0;
       public int StrikeYear
       {
          get
          {
-             return 0;
+             return strikeYear;
          }
+         set { strikeYear = value; }
       }
 
       public decimal Commission

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using OptionsDataAccess;
 using OptionsApp.Properties;
-using ErrorHandler;
 using DorsaVan;
 
 namespace OptionsApp.Controls

@@ -589,16 +589,16 @@ namespace OptionsApp.Controls {
         }
 
         /// <summary>
-        /// Checks run in order: date range, then a loaded watch, then an idle worker. A missing
+        /// Checks run in order: a loaded watch, then date range, then an idle worker. A missing
         /// connection only warns and the run still goes ahead.
         /// </summary>
         private void btnAnalyze_Click(object sender, EventArgs e) {
             try {
                 // All Checks
-                if (!IsDateValid()) {
+                if (global == null) {
                     return;
                 }
-                if (global == null) {
+                if (!IsDateValid()) {
                     return;
                 }
                 if (backgroundAnalyze.IsBusy) {

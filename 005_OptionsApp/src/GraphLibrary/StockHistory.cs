@@ -327,8 +327,8 @@ namespace OptionsDataAccess
             url += "?s=" + this._symbol.Trim();
             // Downloads from the start year up to the current year, not just to the end year, so
             // the cache covers later requests too.
-            url += "&a=1&b=1&c=" + this._startYear.ToString("d4");
-            url += "&d=12&e=31&f=" + DateTime.Now.Year.ToString("d4");
+            url += "&a=0&b=1&c=" + this._startYear.ToString("d4");
+            url += "&d=11&e=31&f=" + DateTime.Now.Year.ToString("d4");
             url += "&g=d&ignore=.csv";
 
             WebClient wc = new WebClient();

@@ -1,0 +1,127 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text;
+using System.Threading;
+using OptionsDataAccess;
+using Xunit;
+
+// Quotes, option chains and history through QuoteService and StockHistory, against the quote
+// server stand-in (stubs/QuoteServer) started here on a free port and reached as the web proxy.
+public class QuoteTests : IDisposable
+{
+    readonly string dir = Path.Combine(Path.GetTempPath(), "QuoteTests" + Guid.NewGuid().ToString("N"));
+    readonly QuoteServer.Server server;
+    readonly IWebProxy oldProxy = WebRequest.DefaultWebProxy;
+    readonly DateTime firstDay = new DateTime(DateTime.Today.Year - 1, 1, 1);
+    decimal lastClose;
+
+    public QuoteTests()
+    {
+        // T at 100 with 25% volatility; its history alternates +1% and -1% each weekday since
+        // January of last year, a historic volatility of 0.01 * sqrt(252) = 0.159.
+        var file = new StringBuilder("rate 0.02\nT 100.00 0.25 Test Corp\n");
+        double close = 100;
+        int n = 0;
+        for (DateTime d = firstDay; d < DateTime.Today; d = d.AddDays(1))
+        {
+            if (d.DayOfWeek == DayOfWeek.Saturday || d.DayOfWeek == DayOfWeek.Sunday)
+                continue;
+            close *= Math.Exp(n++ % 2 == 0 ? 0.01 : -0.01);
+            file.AppendLine("T " + d.ToString("yyyy-MM-dd") + " " + close.ToString("0.0000", CultureInfo.InvariantCulture) + " 1000");
+        }
+        lastClose = Math.Round((decimal)close, 2);
+        Directory.CreateDirectory(dir);
+        File.WriteAllText(Path.Combine(dir, "prices.txt"), file.ToString());
+        server = new QuoteServer.Server(Path.Combine(dir, "prices.txt"), 0);
+        server.Start();
+        WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + server.Port, true);
+    }
+
+    public void Dispose()
+    {
+        WebRequest.DefaultWebProxy = oldProxy;
+        server.Stop();
+        Directory.Delete(dir, true);
+    }
+
+    // The service's dot-decimal numbers must be read the same under a comma-decimal culture.
+    static void InGermanCulture(Action action)
+    {
+        CultureInfo culture = Thread.CurrentThread.CurrentCulture, ui = Thread.CurrentThread.CurrentUICulture;
+        Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("de-DE");
+        try { action(); }
+        finally { Thread.CurrentThread.CurrentCulture = culture; Thread.CurrentThread.CurrentUICulture = ui; }
+    }
+
+    [Fact]
+    public void QuotesAreParsedAndAnUnknownTickerIsReportedUnknown()
+    {
+        var quotes = new QuoteService(false);
+        int failures = 0;
+        quotes.DataConnectionFailed += (s, e) => failures++;
+        InGermanCulture(() => quotes.GetQuotes(new List<string> { "T", "NOSUCH" }, null, ""));
+
+        QuoteStockData t = quotes.QuotesFromServerStock.Single(q => q.symbol == "T");
+        QuoteStockData unknown = quotes.QuotesFromServerStock.Single(q => q.symbol == "NOSUCH");
+        Assert.True(t.IsValid);
+        Assert.Equal(100.00m, t.price);
+        Assert.Equal(100.00m - lastClose, t.change);
+        Assert.False(unknown.IsValid);
+        Assert.Equal("Invalid Symbol", unknown.name);
+        Assert.Equal(0, failures);
+    }
+
+    [Fact]
+    public void AnOptionChainForAMonthIsParsedIntoCallsAndPuts()
+    {
+        DateTime month = DateTime.Today.AddMonths(1);
+        var quotes = new QuoteService(false);
+        InGermanCulture(() => quotes.GetQuotes(null, new List<string> { QuoteService.CreateOptionString("T", month.Year, month.Month) }, ""));
+
+        var calls = quotes.OptionChains.Where(o => o.securityTypeId == SecurityTypeId.Call).ToList();
+        var puts = quotes.OptionChains.Where(o => o.securityTypeId == SecurityTypeId.Put).ToList();
+        Assert.Contains(100m, calls.Select(o => o.strikePrice));
+        Assert.Equal(calls.Select(o => o.strikePrice), puts.Select(o => o.strikePrice));
+        // Lower strikes: calls worth more, puts less.
+        Assert.True(calls.First().priceLast > calls.Last().priceLast && puts.First().priceLast < puts.Last().priceLast);
+        Assert.All(quotes.OptionChains, o => Assert.Equal(DorsaVan.UtilityFunctions.ThirdFridayOfMonth(month), o.expiredate));
+        Assert.All(quotes.OptionChains, o => Assert.True(o.ticker == "T" && o.priceBid <= o.priceAsk));
+    }
+
+    [Fact]
+    public void HistoryFromJanuaryGivesAHistoricVolatility()
+    {
+        StockHistory history = StockHistory.GetStockHistory("T", firstDay.Year, DateTime.Today.Year, dir);
+
+        Assert.Equal(firstDay.ToString("yyyy-MM"), history.MinDate.ToString("yyyy-MM"));
+        Assert.InRange(history.HistoricVolatility, 0.15, 0.17);
+    }
+
+    // Each refresh timer tick makes a new request: the third must not wait for the first two.
+    [Fact]
+    public void RepeatedRefreshesAreAllAnswered()
+    {
+        var quotes = new QuoteService(false);
+        int failures = 0;
+        quotes.DataConnectionFailed += (s, e) => failures++;
+        for (int i = 0; i < 3; i++)
+            quotes.GetQuotes(new List<string> { "T" }, null, "");
+
+        Assert.Equal(3, quotes.QuotesFromServerStock.Count);
+        Assert.Equal(0, failures);
+    }
+
+    [Fact]
+    public void OfflineModeSimulatedQuotesReachTheCaller()
+    {
+        var quotes = new QuoteService(true);
+        quotes.GetQuotes(new List<string> { "T", "IBM" }, null, "");
+
+        Assert.Equal(new[] { "T", "IBM" }, quotes.QuotesFromServerStock.Select(q => q.symbol));
+        Assert.All(quotes.QuotesFromServerStock, q => Assert.True(q.price > 0));
+    }
+}
