@@ -76,7 +76,7 @@ public class CoreTests
         ts.CurrentStockPrice = 47;
         DateTime month = DateTime.Today.AddMonths(1);
         ts.Positions.Add(new Position(0, 0, "XYZCI", (int)PositionTypId.CallLong, 1, 3.0m, 45, 1, 3.0m, 0, month.Month, month.Year, DateTime.MinValue, 0));
-        ts.Positions.Add(new Position(0, 0, "XYZCJ", (int)PositionTypId.CallShort, 1, 1.5m, 50, 1, 1.5m, 0, month.Month, month.Year, DateTime.MinValue, 0));
+        ts.Positions.Add(new Position(0, 0, "XYZCJ", (int)PositionTypId.CallShort, -1, 1.5m, 50, 1, 1.5m, 0, month.Month, month.Year, DateTime.MinValue, 0));
         ts.SetStrategyId(global.optionsStrategy);
         Assert.Equal(StrategyId.BullCallSpread, ts.StrategyId);
         ts.SaveTrade(owner.trade);

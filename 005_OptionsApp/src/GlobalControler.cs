@@ -294,8 +294,10 @@ namespace OptionsApp
         object lockObject = new object();
 
         private OleDbConnection conOptionsApp = null;
+        private string conOptionsAppLocation = null;
         /// <summary>
-        /// One connection object is shared by every table built on it. The file name is appended
+        /// One connection object is shared by every table built on it, until UsersDbLocationString
+        /// changes: then a new one is made on the new location. The file name is appended
         /// straight onto UsersDbLocationString, so that string must end with a path separator.
         /// </summary>
         public OleDbConnection ConOptionsApp
@@ -304,8 +306,9 @@ namespace OptionsApp
             {
                 lock (lockObject)
                 {
-                    if (conOptionsApp == null)
+                    if (conOptionsApp == null || conOptionsAppLocation != dbLocation.UsersDbLocationString)
                     {
+                        conOptionsAppLocation = dbLocation.UsersDbLocationString;
                         conOptionsApp = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Jet OLEDB:Database Password=YOUR_DB_PASSWORD; Data Source=" + dbLocation.UsersDbLocationString + "OptionsApp.mdb;Persist Security Info=True");
                     }
                     return conOptionsApp;
@@ -315,6 +318,7 @@ namespace OptionsApp
         }
 
         private OleDbConnection conRetiresApp = null;
+        private string conRetiresAppLocation = null;
         /// <summary>
         /// Created on first use, like ConOptionsApp, against RetireApp.mdb in the same folder.
         /// </summary>
@@ -322,8 +326,9 @@ namespace OptionsApp
         {
             get
             {
-                if (conRetiresApp == null)
+                if (conRetiresApp == null || conRetiresAppLocation != dbLocation.UsersDbLocationString)
                 {
+                    conRetiresAppLocation = dbLocation.UsersDbLocationString;
                     conRetiresApp = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Jet OLEDB:Database Password=YOUR_DB_PASSWORD; Data Source=" + dbLocation.UsersDbLocationString + "RetireApp.mdb;Persist Security Info=True");
                 }
                 return conRetiresApp;
@@ -414,6 +419,10 @@ namespace OptionsApp
                 { _tradePlan = new tblTradePlan(ConOptionsApp); }
             if (_tradePlanRule != null)
                 { _tradePlanRule = new tblTradePlanRule(ConOptionsApp); }
+            if (_tradePlanTrade != null)
+                { _tradePlanTrade = new tblTradePlanTrade(ConOptionsApp); }
+            if (_tradePlanRuleTrade != null)
+                { _tradePlanRuleTrade = new tblTradePlanRuleTrade(ConOptionsApp); }
             if (_indicatorTypes != null)
                 { _indicatorTypes = new tblIndicatorTypes(ConOptionsApp); }
             if (_accounts != null)
@@ -430,6 +439,8 @@ namespace OptionsApp
                 { _journalSort = new tblJournalSort(ConOptionsApp); }
             if (_tradeColumns != null)
                 { _tradeColumns = new tblTradeColumns(); }
+            if (_watchColumns != null)
+                { _watchColumns = new tblWatchColumns(); }
 
             noteDictionary.Clear();
         }
