@@ -143,6 +143,8 @@ public class CoreTests
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
+                if (f.InvokeRequired) // another test's form
+                    continue;
                 if (f is InputBox)
                 {
                     f.Controls.OfType<TextBox>().Single().Text = "user@example.com";
@@ -176,6 +178,7 @@ public class CoreTests
             sent = File.ReadAllText(reports);
         }
         server.Stop();
+        File.Delete(reports);
         Assert.Contains("Message: " + marker, sent);
         Assert.Contains("app=Option_Journal user=user1", sent);
         Assert.Contains("Email Address: user@example.com", sent);

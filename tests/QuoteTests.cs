@@ -6,6 +6,7 @@ using System.Linq;
 using System.Net;
 using System.Text;
 using System.Threading;
+using OptionsApp;
 using OptionsDataAccess;
 using Xunit;
 
@@ -55,6 +56,60 @@ public class QuoteTests : IDisposable
         Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("de-DE");
         try { action(); }
         finally { Thread.CurrentThread.CurrentCulture = culture; Thread.CurrentThread.CurrentUICulture = ui; }
+    }
+
+    // One refresh as the quote job runs it: new prices into the ticker table, then UpdatePositionsAndTrade.
+    [Fact]
+    public void AWatchedTickersNewPriceReachesItsWatchRowAndAnOpenTradeButNotAClosedOne()
+    {
+        GlobalControler global = TestDatabase.OpenFresh();
+
+        var ticker = global.stockTicker.tblstockticker.NewtblStockTickerRow();
+        ticker.TickerId = "T";
+        ticker.IsWatched = true;
+        ticker.Price = 90;
+        global.stockTicker.tblstockticker.AddtblStockTickerRow(ticker);
+        global.stockTicker.Update();
+        var list = global.watch.tblwatch.NewRow();
+        list["WatchName"] = "Quotes";
+        list["OrderNum"] = 0;
+        global.watch.Add(list);
+        var watched = global.watchStock.tblwatchStock.NewtblWatchStockRow();
+        watched.WatchId = (int)list["WatchId"];
+        watched.TickerId = "T";
+        watched.Selected = false;
+        global.watchStock.tblwatchStock.AddtblWatchStockRow(watched);
+        tblWatchStock.CopyDataToWatch(watched, ticker);
+        global.watchStock.Update();
+        var trades = new List<OptionsAppDataSet.tblTradeRow>();
+        foreach (bool isOpen in new[] { true, false })
+        {
+            var trade = global.trade.tbltrade.NewtblTradeRow();
+            trade.TickerId = "T";
+            trade.AccountId = global.Accounts.tblaccount[0].AccountId;
+            trade.EnterDate = DateTime.Today.AddDays(-10);
+            trade.CurrentStockPrice = 90;
+            if (!isOpen)
+                trade.ExitDate = DateTime.Today.AddDays(-1);
+            global.trade.tbltrade.AddtblTradeRow(trade);
+            global.trade.Update();
+            trades.Add(trade);
+        }
+
+        var quotes = new QuoteService(false);
+        quotes.GetQuotes(new List<string> { "T" }, null, "");
+        foreach (QuoteStockData quote in quotes.QuotesFromServerStock)
+        {
+            var row = global.stockTicker.tblstockticker.FindByTickerId(quote.symbol);
+            row.Price = quote.price;
+            row.PriceDate = quote.date;
+        }
+        var changes = (OptionsAppDataSet.tblStockTickerDataTable)global.stockTicker.tblstockticker.GetChanges();
+        global.stockTicker.Update();
+        global.UpdatePositionsAndTrade(changes, null);
+
+        Assert.Equal(100m, watched.Price);
+        Assert.Equal(new[] { 100m, 90m }, trades.Select(t => t.CurrentStockPrice));
     }
 
     [Fact]

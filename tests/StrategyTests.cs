@@ -122,9 +122,21 @@ public class StrategyTests
         Assert.All(positions, p => Assert.Equal(expiry.Year, p.StrikeYear));
     }
 
+    // The cards load their pictures from Images beside the running program; under dotnet test that
+    // is the test host's folder, so the placeholders built beside the tests are copied there.
+    static void PlaceImages()
+    {
+        string to = Path.Combine(Application.StartupPath, "Images");
+        Directory.CreateDirectory(to);
+        foreach (string f in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Images")))
+            if (!File.Exists(Path.Combine(to, Path.GetFileName(f))))
+                File.Copy(f, Path.Combine(to, Path.GetFileName(f)));
+    }
+
     [Fact]
     public void SelectingACardShowsThatStrategy()
     {
+        PlaceImages();
         GlobalControler global = OpenFresh();
         var screen = new MainControlStrategies();
         var form = new Form();

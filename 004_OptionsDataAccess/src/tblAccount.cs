@@ -66,6 +66,7 @@ namespace OptionsDataAccess
                 dr.AccountIsActive = true;
                 dr.PrimaryAccount = true;
                 dr.OrderNum = 0;
+                dr.DefaultCommission = 0;
                 tblaccount.AddtblAccountRow(dr);
                 // Each seeded row is saved on its own. Its insert then completes and gets its
                 // identity before the next row is added.
@@ -78,6 +79,7 @@ namespace OptionsDataAccess
                 // OrderNum 0 and 1 keep the main account ahead of the virtual one in the sorted
                 // view.
                 dr1.OrderNum = 1;
+                dr1.DefaultCommission = 0;
                 tblaccount.AddtblAccountRow(dr1);
                 this.Update();
             }

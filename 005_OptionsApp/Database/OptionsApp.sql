@@ -114,7 +114,9 @@ INSERT INTO tblOptionStrategy VALUES
   (21, 0, 'Calendar Put Spread', 3, 1, 'A near month put sold and a later month put bought.', 'CalendarPut.gif', 2, 2),
   (22, 1, 'Unknown', 3, 1, 'Positions that match no strategy.', 'Unknown.gif', 2, 2);
 
-CREATE TABLE tblOptionStrategyPositions (StrategyId Integer, PositionTypeId Integer, OrderNum Integer);
+-- Keyed by strategy and leg, so DBUpgrade's forced rerun (ReLoadData) skips the Short Condor legs it has already added.
+CREATE TABLE tblOptionStrategyPositions (StrategyId Integer, PositionTypeId Integer, OrderNum Integer,
+  CONSTRAINT PrimaryKey PRIMARY KEY (StrategyId, OrderNum));
 INSERT INTO tblOptionStrategyPositions VALUES
   (1, 1, 1), (2, 3, 1), (3, 1, 1), (3, 4, 2), (4, 1, 1), (4, 5, 2), (5, 3, 1), (5, 4, 2), (6, 6, 1), (6, 5, 2),
   (7, 3, 1), (7, 4, 2), (8, 6, 1), (9, 2, 1), (10, 5, 1), (11, 5, 1), (11, 6, 2), (12, 4, 1), (12, 3, 2),

@@ -1,6 +1,5 @@
 namespace OptionsApp
 {
-    using OptionsDataAccess.OptionsAppDataSetTableAdapters;
     using System;
     using System.ComponentModel;
     using System.Drawing;

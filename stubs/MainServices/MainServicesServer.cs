@@ -153,7 +153,8 @@ namespace MainServicesStandIn
             }
             Dictionary<string, string> versions = new Dictionary<string, string>();
             foreach (string key in ConfigurationManager.AppSettings.AllKeys)
-                versions[key] = ConfigurationManager.AppSettings[key];
+                if (key.StartsWith("CUR_VERSION_"))
+                    versions[key] = ConfigurationManager.AppSettings[key];
 
             MainServicesServer server = new MainServicesServer(prefix, Path.GetFullPath(reports), versions);
             server.Start();

@@ -82,8 +82,9 @@ namespace OptionsApp.Controls
             {
                 // The value is a file name under the Images folder beside the executable, for
                 // example "x.png" loads StartupPath\Images\x.png. Load throws if the file cannot
-                // be read.
-                pictureBox1.Load(Application.StartupPath + "\\Images\\" + value);
+                // be read. The path is joined with the platform's separator, which the native image
+                // loader needs.
+                pictureBox1.Load(System.IO.Path.Combine(Application.StartupPath, "Images", value));
             }
         }
 

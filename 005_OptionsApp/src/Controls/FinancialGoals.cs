@@ -1,5 +1,4 @@
 using OptionsApp;
-using OptionsDataAccess.OptionsAppDataSetTableAdapters;
 using System;
 using System.ComponentModel;
 using System.Data;
