@@ -1,9 +1,9 @@
 using System;
 using System.Data;
 using System.Data.Common;
-using DorsaVan;
 using System.IO;
 using System.Threading.Tasks;
+using DorsaVan;
 using OptionsApp;
 using OptionsDataAccess;
 using Xunit;

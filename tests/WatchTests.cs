@@ -21,13 +21,14 @@ using static TestDatabase;
 public class WatchTests
 {
     // Answers the watch-list name dialog with Name while a handler runs; any other dialog it
-    // opens on this thread (a message, an error report) is noted in Stray and cancelled, so a
-    // failing path ends the test instead of hanging it.
+    // opens on this thread (a message, an error report) is noted in Stray and closed (a message
+    // with Message), so a failing path ends the test instead of hanging it.
     sealed class Dialogs : IDisposable
     {
         readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
         public readonly List<string> Stray = new List<string>();
         public string Name;
+        public DialogResult Message = DialogResult.Cancel;
 
         public Dialogs()
         {
@@ -44,7 +45,7 @@ public class WatchTests
                     }
                     FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     Stray.Add(text != null ? (string)text.GetValue(f) : f.GetType().Name);
-                    f.DialogResult = DialogResult.Cancel;
+                    f.DialogResult = text != null ? Message : DialogResult.Cancel;
                 }
             };
             timer.Start();
@@ -53,8 +54,7 @@ public class WatchTests
         public void Dispose() { timer.Dispose(); }
     }
 
-    // A watch list made with the screen, given two stocks, shows them and keeps them after a
-    // restart; a note saved for one of them is listed in its notes window.
+    // A screen bound to global with a new watch list (named through its dialog) holding tickers.
     static MainControlWatchlist ScreenWithList(GlobalControler global, string name, params string[] tickers)
     {
         var screen = new MainControlWatchlist();
@@ -75,6 +75,9 @@ public class WatchTests
             .Select(r => ((OptionsAppDataSet.tblWatchStockRow)((DataRowView)r.DataBoundItem).Row).TickerId).ToArray();
     }
 
+    // A watch list made with the screen, given two stocks, shows them and keeps them after a
+    // restart less the one removed with the Delete key; a note saved for one of them is listed
+    // (the notes list failed to draw on Mono).
     [Fact]
     public void NewWatchListShowsItsStocksAndAStockNoteIsListed()
     {
@@ -87,6 +90,12 @@ public class WatchTests
             form.Show();
             Assert.Equal(new[] { "MSFT", "T" }, Shown(screen));
             Assert.Equal("Tech", Field<ComboBox>(screen, "lstWatch").Text);
+            using (var dialogs = new Dialogs { Message = DialogResult.Yes })
+            {
+                screen.HandleKeyDown(new KeyEventArgs(Keys.Delete));
+                Assert.Equal(new[] { "Remove MSFT from the watch list?" }, dialogs.Stray);
+            }
+            Assert.Equal(new[] { "T" }, Shown(screen));
 
             // A quote for T arrives; a new note starts at that price.
             global.stockTicker.tblstockticker.FindByTickerId("T").Price = 31.5m;
@@ -108,7 +117,7 @@ public class WatchTests
         GlobalControler again = Open(dir);
         var reopened = new MainControlWatchlist();
         reopened.SetDataBind(ref again);
-        Assert.Equal(new[] { "MSFT", "T" }, Shown(reopened));
+        Assert.Equal(new[] { "T" }, Shown(reopened));
         Assert.Equal("Breakout above resistance", new tblStockTickerNotes(again.ConOptionsApp, "T").tblstockTickerNotes.Cast<OptionsAppDataSet.tblStockTickerNotesRow>().Single().NoteText);
     }
 

@@ -924,7 +924,7 @@ namespace OptionsDataAccess
                         break;
                     case StrategyId.LongCondor:
                         if (Positions[0].Quantity != Positions[1].Quantity * -1
-                            && Positions[0].Quantity != Positions[2].Quantity * -1 &&
+                            || Positions[0].Quantity != Positions[2].Quantity * -1 ||
                            Positions[0].Quantity != Positions[3].Quantity)
                         {
                             return "Same number of contracts required for all positions";
@@ -940,7 +940,7 @@ namespace OptionsDataAccess
                         break;
                     case StrategyId.ShortCondor:
                         if (Positions[0].Quantity * -1 != Positions[1].Quantity
-                            && Positions[0].Quantity * -1 != Positions[2].Quantity &&
+                            || Positions[0].Quantity * -1 != Positions[2].Quantity ||
                            Positions[0].Quantity != Positions[3].Quantity)
                         {
                             return "Same number of contracts required for all positions";
@@ -1600,7 +1600,7 @@ namespace OptionsDataAccess
                 Short1 = null;
                 Short2 = null;
                 // The position type ids as matched below are 1 for long stock, 3 for long call, 4
-                // for short call, 5 for long put, 6 for short put and 9 for short stock.
+                // for short call, 5 for long put, 6 for short put and 2 for short stock.
                 switch (strategyrow.StrategyId)
                 { 
                     case (int)StrategyId.LongStock :
@@ -1774,7 +1774,7 @@ namespace OptionsDataAccess
                         {
                             foreach (Position p in Positions)
                             {
-                                if (p.PositionTypeId == 9 && Short2 == null)
+                                if (p.PositionTypeId == 2 && Short2 == null)
                                     Short2 = p;
                             }
                             if (Short2 != null)
@@ -1831,7 +1831,7 @@ namespace OptionsDataAccess
                                 if (p.PositionTypeId == 3 && Long1 == null)
                                     Long1 = p;
                             }
-                            if (Short1 != null && Long1 != null && Short1.StrikePrice < Long1.StrikePrice && Short1.Quantity == Long1.Quantity)
+                            if (Short1 != null && Long1 != null && Short1.StrikePrice < Long1.StrikePrice && Math.Abs(Short1.Quantity) == Long1.Quantity)
                             {
                                 StrategyId = StrategyId.BearCallSpread;
                                 // For this spread the short call goes first, matching the formulas
@@ -1988,7 +1988,7 @@ namespace OptionsDataAccess
                             // and the short call quantity must equal twice a long call quantity.
                             if (Long1 != null && Short1 != null && Long3 != null && Long1.StrikePrice < Short1.StrikePrice &&
                                 Short1.StrikePrice < Long3.StrikePrice && Long1.Quantity == Long3.Quantity &&
-                                Long3.Quantity * 2 == Short1.Quantity)
+                                Long3.Quantity * 2 == Math.Abs(Short1.Quantity))
                             {
                                 StrategyId = StrategyId.LongButterfly;
                                 // Puts the lowest long call at index 0 and the short call at index
@@ -2044,7 +2044,7 @@ namespace OptionsDataAccess
                             if (Long1 != null && Short1 != null && Long3 != null && Short2 != null &&
                                 Long1.StrikePrice < Short1.StrikePrice &&
                                 Short2.StrikePrice < Long3.StrikePrice &&
-                                Long1.Quantity == Long3.Quantity && Long3.Quantity == Short1.Quantity && Short1.Quantity == Short2.Quantity)
+                                Long1.Quantity == Long3.Quantity && Long3.Quantity == Math.Abs(Short1.Quantity) && Short1.Quantity == Short2.Quantity)
                             {
                                 StrategyId = StrategyId.LongCondor;
                                 // Reorders the legs to long low call, short low call, short high
@@ -2100,25 +2100,26 @@ namespace OptionsDataAccess
                                 }
                             }
                             if (Long1 != null && Short1 != null && Long3 != null && Short2 != null &&
-                                Long1.StrikePrice < Short1.StrikePrice &&
-                                Short2.StrikePrice < Long3.StrikePrice &&
-                                Long1.Quantity == Long3.Quantity && Long3.Quantity == Short1.Quantity && Short1.Quantity == Short2.Quantity)
+                                Short1.StrikePrice < Long1.StrikePrice &&
+                                Long3.StrikePrice < Short2.StrikePrice &&
+                                Long1.Quantity == Long3.Quantity && Long3.Quantity == Math.Abs(Short1.Quantity) && Short1.Quantity == Short2.Quantity)
                             {
-                                StrategyId = StrategyId.LongCondor;
-                                if (Positions[0] != Long1)
-                                {
-                                    Positions.Remove(Long1);
-                                    Positions.Insert(0, Long1);
-                                }
-                                if (Positions[1] != Short1)
+                                StrategyId = StrategyId.ShortCondor;
+                                // Short low call, long low call, long high call, short high call.
+                                if (Positions[0] != Short1)
                                 {
                                     Positions.Remove(Short1);
-                                    Positions.Insert(1, Short1);
+                                    Positions.Insert(0, Short1);
                                 }
-                                if (Positions[2] != Short2)
+                                if (Positions[1] != Long1)
                                 {
-                                    Positions.Remove(Short2);
-                                    Positions.Insert(2, Short2);
+                                    Positions.Remove(Long1);
+                                    Positions.Insert(1, Long1);
+                                }
+                                if (Positions[2] != Long3)
+                                {
+                                    Positions.Remove(Long3);
+                                    Positions.Insert(2, Long3);
                                 }
                                 return;
                             }

@@ -93,7 +93,7 @@ namespace OptionsApp
             // In the OnPaint event, allocate the buffered graphics context 
             // using the preferred size of the control.
             graphicManager.MaximumBuffer = new
-            Size(Columns.GetColumnsWidth(DataGridViewElementStates.Visible) - HorizontalScrollingOffset + 1, Height);
+            Size(VisibleColumnsWidth() - HorizontalScrollingOffset + 1, Height);
 
             if (ManagedBackBuffer != null)
                 ManagedBackBuffer.Dispose();
@@ -116,7 +116,7 @@ namespace OptionsApp
             // so one cell paints the full row. For example, columns 300 wide scrolled by 20 give a
             // width of 280.
             Rectangle ClientRec = new Rectangle(0, e.CellBounds.Top,
-            Columns.GetColumnsWidth(DataGridViewElementStates.Visible) - HorizontalScrollingOffset, Rows[e.RowIndex].Height);
+            VisibleColumnsWidth() - HorizontalScrollingOffset, Rows[e.RowIndex].Height);
             // background color from left to right backbuffer obj alloc'ed in OnPaint
 
 
@@ -197,14 +197,25 @@ namespace OptionsApp
             }
         }
 
+        /// <summary>
+        /// The summed width of the visible columns. Mono's Columns.GetColumnsWidth returns 0, so
+        /// the widths are added here.
+        /// </summary>
+        private int VisibleColumnsWidth()
+        {
+            int width = 0;
+            foreach (DataGridViewColumn col in Columns)
+                if (col.Visible) width += col.Width;
+            return width;
+        }
+
         private int SizeRow(int RowIndex)
         {
             // Rows outside the bound range, or with no data row, keep this fixed height.
             int usedHeight = CUSTOM_CONTENT_HEIGHT;
             if ((RowIndex >= 0 & RowIndex < transactionBindingSource.Count))
             {
-                int cellWidth = Columns.GetColumnsWidth(
-                            DataGridViewElementStates.Visible) - HorizontalScrollingOffset;
+                int cellWidth = VisibleColumnsWidth() - HorizontalScrollingOffset;
 
                 OptionsDataAccess.OptionsAppDataSet.tblStockTickerNotesRow NotesRow = (OptionsDataAccess.OptionsAppDataSet.tblStockTickerNotesRow)((DataRowView)transactionBindingSource[RowIndex]).Row;
                 if (NotesRow != null)
@@ -248,7 +259,7 @@ namespace OptionsApp
                 ManagedBackBuffer.Dispose();
 
             graphicManager.MaximumBuffer = new
-                Size(Columns.GetColumnsWidth(DataGridViewElementStates.Visible) - HorizontalScrollingOffset + 1, Height);
+                Size(VisibleColumnsWidth() - HorizontalScrollingOffset + 1, Height);
 
             // The buffer is rebuilt at the new size before Refresh paints synchronously.
             ManagedBackBuffer = graphicManager.Allocate(CreateGraphics(), ClientRectangle);

@@ -69,7 +69,7 @@ namespace OptionsApp
             }
             catch (Exception ex)
             {
-                ErrorHandle.SendError(ex, "InitializeComponent");
+                ErrorHandle.SendError(ex, "", "InitializeComponent", 0);
                 throw;
             }
         }

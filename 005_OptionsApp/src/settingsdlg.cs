@@ -6,8 +6,8 @@ namespace OptionsApp
 	using System.Windows.Forms;
 
 	/// <summary>
-	/// Options dialog for the ticker. The ticker's preferences seed the speed and dock controls;
-	/// the other values are read and written through the Setting properties.
+	/// Options dialog for the ticker. The ticker's preferences seed every control, and OK writes
+	/// the values back into them; they can also be read through the Setting properties.
 	/// </summary>
 	public class settingsdlg : System.Windows.Forms.Form
 	{
@@ -47,6 +47,12 @@ namespace OptionsApp
 		{
             InitializeComponent();
 			t = _t;
+			mOpacity = t.GetPreferences.Opacity;
+			mRefreshTime = t.GetPreferences.RefreshTime;
+			mFont = t.GetPreferences.FontDisplay;
+			mTopMost = t.GetPreferences.TopMost;
+			mDisplaySpeed = t.GetPreferences.DisplaySpeed;
+			mdockType = t.GetPreferences.DockType;
 
 			// Opacity is shown as a whole percent, so 0.85 displays as "85".
 			OpacityTextBox.Text = Convert.ToInt32(mOpacity * 100).ToString();
@@ -434,7 +440,14 @@ namespace OptionsApp
 
 		private void OnClickSettingsOK(object sender, System.EventArgs e)
 		{
-
+			t.GetPreferences.Opacity = mOpacity;
+			t.GetPreferences.RefreshTime = mRefreshTime;
+			t.GetPreferences.FontDisplay = mFont;
+			t.GetPreferences.TopMost = mTopMost;
+			t.GetPreferences.DisplaySpeed = DisplaySpeedTBar.Value;
+			t.GetPreferences.DockType = cmbDock.SelectedIndex;
+			this.DialogResult = DialogResult.OK;
+			this.Close();
 		}
 
 		private void OnOpacityChanged(object sender, System.EventArgs e)
@@ -488,8 +501,8 @@ namespace OptionsApp
 
 		private void OnTrackBarScroll(object sender, System.EventArgs e)
 		{
-
-		
+			mDisplaySpeed = DisplaySpeedTBar.Value;
+			DisplaySpeedValTBox.Text = mDisplaySpeed.ToString();
 		}
 	}
 }
