@@ -52,7 +52,7 @@ namespace OptionsApp
             this.Name = "frmAboutUs";
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
-            this.StartPosition = FormStartPosition.CenterParent;
+            this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "About Trade Journal";
             this.Load += new EventHandler(this.frmAboutUs_Load);
             this.ResumeLayout(false);

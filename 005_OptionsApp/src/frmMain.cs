@@ -248,6 +248,7 @@ namespace OptionsApp
                             this.LoadStockWebData.CancelAsync();
                         }
                         this.Dispose();
+                        return;
                     }
 
                     if (global.settingsTradeJournal.Registered)
@@ -590,8 +591,8 @@ namespace OptionsApp
 
         /// <summary>
         /// Maps the stored menu mode to a view: 0 journal, 1 watch list, 2 strategies, 3
-        /// adjustments, 4 trade plan, 5 reports, 6 publish. Any other value, including 7 for
-        /// retirement, opens the journal.
+        /// adjustments, 4 trade plan, 5 reports, 6 publish, 7 retirement. Any other value opens
+        /// the journal.
         /// </summary>
         private void OpenMainControl(int SelMode)
         {
@@ -622,6 +623,10 @@ namespace OptionsApp
             else if (SelMode == 6)
             {
                 OpenMainControl("btnPublish");
+            }
+            else if (SelMode == 7)
+            {
+                OpenMainControl("btnRetirement");
             }
             else
             {
@@ -1059,7 +1064,7 @@ namespace OptionsApp
                         DirectoryInfo di = new DirectoryInfo(global.dbLocation.UsersDbBackupLocation);
                         FileInfo[] files = di.GetFiles();
                         FileInfo latestFile = null;
-                        // The most recent backup is the .mdb with the latest LastAccessTime in the
+                        // The most recent backup is the .mdb with the latest LastWriteTime in the
                         // backup folder. When the folder has no .mdb file, nothing is restored.
                         foreach (FileInfo file in files)
                         {
@@ -1069,7 +1074,7 @@ namespace OptionsApp
                                 {
                                     latestFile = file;
                                 }
-                                else if (file.LastAccessTime > latestFile.LastAccessTime)
+                                else if (file.LastWriteTime > latestFile.LastWriteTime)
                                 {
                                     latestFile = file;
                                 }
@@ -1801,6 +1806,12 @@ namespace OptionsApp
 
         private void webservice_ValidRegistrationCompleted(object sender, OptionsApp.MainServices.ValidRegistrationCompletedEventArgs e)
         {
+            // A failed call has no result: it is logged and the version check is skipped.
+            if (e.Error != null)
+            {
+                ErrorHandle.LogErrror(e.Error, "Check Registration");
+                return;
+            }
             // A null registration result for a non-trial copy asks for an email. If it is entered,
             // a further update check starts.
             if (e.Result == null && global.settingsTradeJournal.RegInfo[0].RegType != "Trial")

@@ -120,7 +120,7 @@ namespace OptionsApp
             this.Name = "frmNewAccount";
             this.ShowIcon = false;
             this.ShowInTaskbar = false;
-            this.StartPosition = FormStartPosition.CenterParent;
+            this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Account";
             this.ResumeLayout(false);
         }
