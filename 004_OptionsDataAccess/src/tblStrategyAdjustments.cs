@@ -836,20 +836,55 @@ namespace OptionsDataAccess
 
 	/// <summary>
 	/// The adjustments that tblStrategyAdjustments refers to by AdjustmentId, kept in
-	/// tblAdjustments.xml in the folder given, like tblStrategyAdjustments.
+	/// tblAdjustments.xml in the folder given, like tblStrategyAdjustments: the built-in rows
+	/// seed the file when it is missing.
 	/// </summary>
 	public class tblAdjustments
 	{
 		private DataTable dt = new DataTable("tblAdjustments");
+		private string fileName;
 
 		public tblAdjustments(string path)
 		{
+			fileName = path + "tblAdjustments.xml";
 			dt.Columns.Add("AdjustmentId", typeof(System.Int32));
 			dt.Columns.Add("AdjustmentDesc", typeof(System.String));
-			if (File.Exists(path + "tblAdjustments.xml"))
+			if (File.Exists(fileName))
 			{
-				dt.ReadXml(path + "tblAdjustments.xml");
+				dt.ReadXml(fileName);
+				return;
 			}
+			this.CreateAdjustmentXml();
+		}
+
+		/// <summary>
+		/// Seeds AdjustmentId 1 to 16, the ids the rows of tblStrategyAdjustments use, and saves
+		/// the file.
+		/// </summary>
+		public void CreateAdjustmentXml()
+		{
+			string[] desc = {
+				"Hold the position with a trailing stop",
+				"Close and reopen at new strikes",
+				"Roll out to a later expiration month",
+				"Close part of the position",
+				"Sell an option against the position for premium",
+				"Buy a protective option",
+				"Convert to a collar (long put, short call)",
+				"Sell a higher strike call to make a spread",
+				"Roll the short put down and out",
+				"Sell a lower strike put to make a spread",
+				"Close the short put and keep the long puts",
+				"Sell options against the position to lower its cost",
+				"Close the side under pressure",
+				"Roll the calls up to higher strikes",
+				"Roll the puts down to lower strikes",
+				"Close the position at the stop loss" };
+			for (int i = 0; i < desc.Length; i++)
+			{
+				dt.Rows.Add(i + 1, desc[i]);
+			}
+			dt.WriteXml(fileName);
 		}
 
 		public DataTable tbladjustments

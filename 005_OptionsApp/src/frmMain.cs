@@ -248,7 +248,6 @@ namespace OptionsApp
                             this.LoadStockWebData.CancelAsync();
                         }
                         this.Dispose();
-                        return;
                     }
 
                     if (global.settingsTradeJournal.Registered)
