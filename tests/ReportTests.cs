@@ -107,13 +107,14 @@ public class ReportTests
 
         OptionsAppDataSet data;
         new rptEvaluateFailure("", 0, true, DateTime.MinValue, DateTime.MaxValue).GetReportData(global.ConOptionsApp, out data);
-        Assert.Equal(InRange, data.rptEvaluateFailure.Single().EntryDate);
+        Assert.Equal(InRange, data.rptEvaluateFailure.Cast<OptionsAppDataSet.rptEvaluateFailureRow>().Single().EntryDate);
 
         new rptProfitSummary("", 0, true, DateTime.MinValue, DateTime.MaxValue).GetReportData(global.ConOptionsApp, out data);
-        var ibm = data.rptProfitSummary.Single(r => r.TickerId == "IBM");
+        var rows = data.rptProfitSummary.Cast<OptionsAppDataSet.rptProfitSummaryRow>();
+        var ibm = rows.Single(r => r.TickerId == "IBM");
         Assert.Equal((int)AccountTypeId.Virtual, ibm.AccountTypeId);
         Assert.Equal(account.AccountName, ibm.AccountName);
-        Assert.Equal(999, data.rptProfitSummary.Single(r => r.TickerId == "XYZ").AccountId);
+        Assert.Equal(999, rows.Single(r => r.TickerId == "XYZ").AccountId);
     }
 
     static string[][] Shown(MainControlAdjustments screen)

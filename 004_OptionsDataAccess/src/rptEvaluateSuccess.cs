@@ -5,7 +5,7 @@ using Microsoft.Reporting.WinForms;
 namespace OptionsDataAccess
 {
     /// <summary>
-    /// Same query and filters as rptEvaluateFailure, but EnterDate is aliased as EntryDate; the
+    /// Same query and filters as rptEvaluateFailure: EnterDate is aliased as EntryDate; the
     /// filter still uses the column name EnterDate.
     /// </summary>
     public class rptEvaluateSuccess : ReportService

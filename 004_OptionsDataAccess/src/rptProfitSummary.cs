@@ -73,12 +73,13 @@ namespace OptionsDataAccess
                 {
                     OptionsAppDataSet.rptProfitSummaryRow r = _reportDataSet.rptProfitSummary.NewrptProfitSummaryRow();
                     r.AccountId = t.AccountId;
-                    // FindByAccountId returns null for a trade whose account is missing from
-                    // tblAccount, and reading AccountName then throws.
-                    r.AccountName = _reportDataSet.tblAccount.FindByAccountId(t.AccountId).AccountName;
-                    // The account type is always set to 0 here rather than read from the account
-                    // row.
-                    r.AccountTypeId = 0;
+                    // A trade whose account is missing from tblAccount keeps no name or type.
+                    OptionsAppDataSet.tblAccountRow account = _reportDataSet.tblAccount.FindByAccountId(t.AccountId);
+                    if (account != null)
+                    {
+                        r.AccountName = account.AccountName;
+                        r.AccountTypeId = account.AccountTypeId;
+                    }
                     // Entry and exit commission are added together; for example 1.25 and 1.25 give
                     // 2.50.
                     r.Commission = p.Commission + p.ExitCommission;

@@ -42,7 +42,7 @@ namespace OptionsApp
             lstAccounts.DisplayMember = "AccountName";
             lstAccounts.ValueMember = "AccountId";
             lstAccounts.DataSource = accountListWithExtraOption;
-            lstAccounts.SelectedValue = global.SelectAccountId.ToString();
+            lstAccounts.SelectedValue = global.SelectAccountId;
 
             // This assignment raises lstView_SelectedIndexChanged, so the stored period sets the
             // date range and the first FilterDataBind runs here, before controlDataBindComplete is

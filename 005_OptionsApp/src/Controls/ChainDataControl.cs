@@ -644,7 +644,9 @@ namespace OptionsApp.Controls
             // always written.
             if (tickerRow != null)
             {
-                tickerPrice = tickerRow.Price;
+                // A ticker GetDataChain has just added has no price or dividend yet.
+                if (!tickerRow.IsPriceNull())
+                    tickerPrice = tickerRow.Price;
                 // History spans the previous and current calendar years. Volatility comes back as
                 // a fraction and is shown in percent, so 0.25 displays as 25.
                 StockHistory history = StockHistory.GetStockHistory(tickerRow.TickerId,
@@ -654,7 +656,8 @@ namespace OptionsApp.Controls
                 if (history != null)
                     this.txtVolatility.Value = history.HistoricVolatility * 100;
 
-                this.txtDivident.Value = tickerRow.DividentRate;
+                if (!tickerRow.IsDividentRateNull())
+                    this.txtDivident.Value = tickerRow.DividentRate;
             }
 
             this.txtPrice.Value = Convert.ToDouble(tickerPrice);

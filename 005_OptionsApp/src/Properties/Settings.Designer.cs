@@ -28,7 +28,7 @@ namespace OptionsApp.Properties {
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        [global::System.Configuration.DefaultSettingValueAttribute("True")]
         public bool RetirementPlannerEnabled {
             get {
                 return ((bool)(this["RetirementPlannerEnabled"]));
