@@ -85,7 +85,11 @@ public class JournalTests
                 if (steps.Count > 0 && steps.Peek().Key(f))
                 {
                     Action<Form> act = steps.Dequeue().Value;
-                    f.BeginInvoke(act, f);
+                    f.BeginInvoke((Action)(() =>
+                    {
+                        try { act(f); }
+                        catch (Exception ex) { Unexpected.Add(ex.ToString()); f.Close(); }
+                    }));
                 }
                 else
                 {
@@ -221,6 +225,7 @@ public class JournalTests
         }
         Form host;
         MainControlJournal journal = ShowJournal(global, out host);
+        Field<RadioButton>(journal, "rdSortDesc").Checked = true;
 
         using (new Dialogs(host).Then<frmDateRange>(f =>
         {

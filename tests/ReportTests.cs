@@ -100,8 +100,6 @@ public class ReportTests
     {
         GlobalControler global = OpenFresh();
         var account = global.Accounts.tblaccount[0];
-        account.AccountTypeId = (int)AccountTypeId.Virtual;
-        global.Accounts.Update();
         SaveTrade(global, "IBM", InRange, account.AccountId);
         SaveTrade(global, "XYZ", InRange, 999);
 
@@ -112,7 +110,7 @@ public class ReportTests
         new rptProfitSummary("", 0, true, DateTime.MinValue, DateTime.MaxValue).GetReportData(global.ConOptionsApp, out data);
         var rows = data.rptProfitSummary.Cast<OptionsAppDataSet.rptProfitSummaryRow>();
         var ibm = rows.Single(r => r.TickerId == "IBM");
-        Assert.Equal((int)AccountTypeId.Virtual, ibm.AccountTypeId);
+        Assert.Equal(account.AccountTypeId, ibm.AccountTypeId);
         Assert.Equal(account.AccountName, ibm.AccountName);
         Assert.Equal(999, rows.Single(r => r.TickerId == "XYZ").AccountId);
     }

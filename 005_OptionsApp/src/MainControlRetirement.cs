@@ -87,9 +87,9 @@ namespace OptionsApp
 
         private void btnPurchaseRetire_Click(object sender, EventArgs e)
         {
-            // When the planner is already registered, the purchase link adds RetireOnly=1;
-            // otherwise the query holds only the serial number and referral id.
-            if (this.@global.settingsRetirementPlanner.RegInfo[0].Registered)
+            // When Trade Journal is already registered, the purchase link adds RetireOnly=1 (the
+            // plugin alone); otherwise the query holds only the serial number and referral id.
+            if (this.@global.settingsTradeJournal.RegInfo[0].Registered)
             {
                 System.Diagnostics.Process.Start(Properties.Settings.Default.OptionsAppPurchase + "?SerialNumber=" + this.@global.settingsTradeJournal.SerialNumber + "&ReferralId=" + this.@global.settingsTradeJournal.referralId.ToString() + "&RetireOnly=1");
             }

@@ -275,13 +275,17 @@ namespace OptionsApp
                         // in StrikeMonth and StrikeYear, and the day is dropped. On export it is
                         // rebuilt as the third Friday of that month, so any other day in the file
                         // does not survive a round trip.
-                        if (schemaTable[1] == "ExpireDate" &&
-                            row[col.ColumnName] != System.DBNull.Value
-                            && (string)row[col.ColumnName] != string.Empty
-                            && DateTime.TryParse(row[col.ColumnName].ToString(), out dtTest))
+                        // An empty ExpireDate (a stock leg) is skipped; tblPosition has no such
+                        // column for the branches below.
+                        if (schemaTable[1] == "ExpireDate")
                         {
-                            pRow.StrikeMonth = dtTest.Month;
-                            pRow.StrikeYear = dtTest.Year;
+                            if (row[col.ColumnName] != System.DBNull.Value
+                                && (string)row[col.ColumnName] != string.Empty
+                                && DateTime.TryParse(row[col.ColumnName].ToString(), out dtTest))
+                            {
+                                pRow.StrikeMonth = dtTest.Month;
+                                pRow.StrikeYear = dtTest.Year;
+                            }
                         }
                         else if (this.global.position.tblposition.Columns[schemaTable[1]].DataType == typeof(DateTime)
                             && row[col.ColumnName] != System.DBNull.Value
@@ -352,6 +356,10 @@ namespace OptionsApp
                 if (pRow.IsCommissionNull())
                 {
                     pRow.Commission = 0;
+                }
+                if (pRow.IsExitCommissionNull())
+                {
+                    pRow.ExitCommission = 0;
                 }
                 
                 // This must follow the defaults above, because it reads Quantity and StrikePrice,
