@@ -19,8 +19,7 @@ namespace OptionsDataAccess
             reportSQL = "SELECT tblStockTicker.StockName,tblStockTicker.TickerId, tblStockTicker.IsWatched, tblStockTicker.Price, tblStockTicker.PriceDate, tblStockTicker.AnnRange, tblStockTicker.Earnings, tblStockTicker.PE, tblWatch.WatchName, tblStockTickerNotes.NoteDate, tblStockTickerNotes.NoteText, tblStockTickerNotes.NotePrice FROM ((tblStockTicker Inner JOIN tblWatchStock ON tblStockTicker.TickerId = tblWatchStock.TickerId) inner JOIN tblWatch ON tblWatchStock.WatchId = tblWatch.WatchId) LEFT JOIN tblStockTickerNotes ON tblStockTicker.TickerId = tblStockTickerNotes.TickerId";
 
             string wc = "";
-            // The date filter refers to EnterDate, a column none of the joined tables in this
-            // query select.
+            // The date range applies to the notes' dates, as in the notes query below.
             if (!allDates)
             {
                 this.ReportParams.Add(new ReportParameter("StartDate", startDate.ToString()));
@@ -32,7 +31,7 @@ namespace OptionsDataAccess
                 param = new OleDbParameter("@EndDate", OleDbType.Date);
                 param.Value = endate;
                 this.SQLParams.Add(param);
-                wc += " EnterDate >= @StartDate and EnterDate <= @EndDate";
+                wc += " NoteDate >= @StartDate and NoteDate <= @EndDate";
             }
             if (wc.Length > 0)
                 wc = " where " + wc;
