@@ -190,6 +190,40 @@ public class JournalTests
         host.Close();
     }
 
+    // A new trade saved through the editor gets its copy of the plan; a tick made on edit is saved.
+    [Fact]
+    public void TradeCarriesThePlanChecklist()
+    {
+        string dir;
+        GlobalControler global = TestDatabase.OpenFresh(out dir);
+        var step = global.tradePlan.tbltradePlan.AddtblTradePlanRow("Entry", 1, true, "");
+        global.tradePlan.Update();
+        global.tradePlanRule.tbltradePlanRule.AddtblTradePlanRuleRow("Stop set", 1, step.TradePlanId);
+        global.tradePlanRule.Update();
+        Form host;
+        MainControlJournal journal = ShowJournal(global, out host);
+        AddBullCallSpread(journal, host);
+
+        Field<EntryList>(journal, "entryList1").Rows[0].Selected = true;
+        using (new Dialogs(host).Then<frmTrade>(f =>
+        {
+            var plan = Field<OptionsApp.Controls.TradePlan>(f, "tradePlan1");
+            ((TreeControl.Tree.Node)plan.treeView1.Nodes[0].Nodes[0].Tag).CheckState = CheckState.Checked;
+            Call(f, "btnSave_Click");
+        }))
+        {
+            Call(journal, "EditSelectedTrade");
+        }
+        int tradeId = Shown(journal).Single().TradeId;
+        host.Close();
+
+        GlobalControler again = TestDatabase.Open(dir);
+        var stepCopy = again.tradePlanTrade.tbltradePlanTrade.Cast<OptionsAppDataSet.tblTradePlanTradeRow>().Single();
+        var ruleCopy = again.tradePlanRuleTrade.tbltradePlanRuleTrade.Cast<OptionsAppDataSet.tblTradePlanRuleTradeRow>().Single();
+        Assert.Equal(new object[] { tradeId, "Entry", false }, new object[] { stepCopy.TradeId, stepCopy.TradePlanDesc, stepCopy.TradePlanCompleted });
+        Assert.Equal(new object[] { stepCopy.TradePlanTradeId, "Stop set", true }, new object[] { ruleCopy.TradePlanTradeId, ruleCopy.TradePlanRuleDesc, ruleCopy.TradePlanRuleCompleted });
+    }
+
     static Position Leg(string symbol, PositionTypId type, decimal qty, decimal open, decimal strike, DateTime exit, decimal exitPrice)
     {
         DateTime month = DateTime.Today.AddMonths(2);

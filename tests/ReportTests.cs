@@ -59,7 +59,8 @@ public class ReportTests
     }
 
     // Each report the screen lists, run for 2024 and all accounts, gives the IBM trade's rows
-    // (or IBM's watch row and note) and none of XYZ's.
+    // (or IBM's watch row and note) and none of XYZ's. Slip: the stock activity's date filter
+    // named EnterDate, which none of its tables has.
     [Fact]
     public void EachReportGivesItsRowsForTheDateRange()
     {

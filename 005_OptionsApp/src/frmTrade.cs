@@ -12,7 +12,8 @@ namespace OptionsApp
   /// The trade editor, written for this build from its callers (frmMain Actions > Add Trade,
   /// MainControlJournal add and edit). It shows the trade's fields from TradeSpread, edits its
   /// legs through frmTradePosition, and on Save matches the strategy and saves the trade and its
-  /// legs through TradeSpread. The callers read lstAccount after the dialog closes.
+  /// legs through TradeSpread. The callers read lstAccount after the dialog closes. Beside them,
+  /// TradePlan in trade mode holds the trade's checklist, saved with the trade.
   /// </summary>
   public class frmTrade : frmABaseForm
   {
@@ -74,6 +75,11 @@ namespace OptionsApp
         grdPositions.AutoGenerateColumns = false;
         grdPositions.DataSource = spread.Positions;
         UpdateSummary();
+        // A saved trade shows its checklist; a new one shows the plan until its first save copies it.
+        if (spread.TradeId != 0)
+          CopyTradePlan(spread.TradeId);
+        tradePlan1.BindControl(ref global, spread.TradeId);
+        tradePlan1.MaxMode();
       }
       catch (Exception ex)
       {
@@ -91,6 +97,37 @@ namespace OptionsApp
       lblProfit.Text = "Profit: " + spread.Profit.ToString("c");
       lblError.Text = spread.Positions.Count > 0 ? spread.ErrorMessage : "";
       grdPositions.Refresh();
+    }
+
+    /// <summary>
+    /// A trade gets its own copy of the active plan steps and their rules once; TradePlan's trade
+    /// mode shows and ticks these copies.
+    /// </summary>
+    private void CopyTradePlan(int tradeId)
+    {
+      if (global.tradePlanTrade.tbltradePlanTrade.Select("TradeId = " + tradeId.ToString()).Length > 0)
+        return;
+      foreach (OptionsAppDataSet.tblTradePlanRow step in global.tradePlan.tbltradePlan.Select("TradePlanActive = true"))
+      {
+        OptionsAppDataSet.tblTradePlanTradeRow stepCopy = global.tradePlanTrade.tbltradePlanTrade.NewtblTradePlanTradeRow();
+        stepCopy.TradeId = tradeId;
+        stepCopy.TradePlanId = step.TradePlanId;
+        stepCopy.TradePlanDesc = step.TradePlanDesc;
+        stepCopy.TradePlanPriority = step.TradePlanPriority;
+        stepCopy.TradePlanCompleted = false;
+        stepCopy["TradePlanNote"] = step["TradePlanNote"];
+        global.tradePlanTrade.Add(stepCopy);
+        foreach (OptionsAppDataSet.tblTradePlanRuleRow rule in global.tradePlanRule.tbltradePlanRule.Select("TradePlanId = " + step.TradePlanId.ToString()))
+        {
+          OptionsAppDataSet.tblTradePlanRuleTradeRow ruleCopy = global.tradePlanRuleTrade.tbltradePlanRuleTrade.NewtblTradePlanRuleTradeRow();
+          ruleCopy.TradePlanRuleId = rule.TradePlanRuleId;
+          ruleCopy.TradePlanTradeId = stepCopy.TradePlanTradeId;
+          ruleCopy.TradePlanRuleDesc = rule.TradePlanRuleDesc;
+          ruleCopy.TradePlanRuleOrder = rule.TradePlanRuleOrder;
+          ruleCopy.TradePlanRuleCompleted = false;
+          global.tradePlanRuleTrade.Add(ruleCopy);
+        }
+      }
     }
 
     /// <summary>
@@ -229,6 +266,8 @@ namespace OptionsApp
         global.position.Update();
         removedPositionIds.Clear();
         spread.SaveUpdatePositions(global.position);
+        tradePlan1.SaveChecks();
+        CopyTradePlan(spread.TradeId);
 
         DialogResult = DialogResult.OK;
         Close();
@@ -295,6 +334,8 @@ namespace OptionsApp
     private Label lblStrategy;
     private Label lblProfit;
     private Label lblError;
+    private GroupBox groupPlan;
+    private OptionsApp.Controls.TradePlan tradePlan1;
 
     private Label AddLabel(string text, int x, int y)
     {
@@ -361,6 +402,8 @@ namespace OptionsApp
       this.lblStrategy = new Label();
       this.lblProfit = new Label();
       this.lblError = new Label();
+      this.groupPlan = new GroupBox();
+      this.tradePlan1 = new OptionsApp.Controls.TradePlan();
       ((ISupportInitialize)(this.grdPositions)).BeginInit();
       this.groupBox1.SuspendLayout();
       this.SuspendLayout();
@@ -476,6 +519,15 @@ namespace OptionsApp
       this.lblError.Name = "lblError";
       this.groupBox1.Controls.Add(this.lblError);
       // 
+      // groupPlan
+      // 
+      this.groupPlan.Dock = DockStyle.Right;
+      this.groupPlan.Name = "groupPlan";
+      this.groupPlan.Size = new Size(300, 470);
+      this.groupPlan.Text = "Trade Plan";
+      this.groupPlan.Controls.Add(this.tradePlan1);
+      this.tradePlan1.Name = "tradePlan1";
+      // 
       // btnSave
       // 
       this.btnSave.BackColor = SystemColors.Control;
@@ -505,10 +557,11 @@ namespace OptionsApp
       this.AutoScaleMode = AutoScaleMode.Font;
       this.BackColor = Color.FromArgb(234, 239, 244);
       this.CancelButton = this.btnCancel;
-      this.ClientSize = new Size(693, 480);
+      this.ClientSize = new Size(993, 480);
       this.Controls.Add(this.groupBox1);
       this.Controls.Add(this.btnCancel);
       this.Controls.Add(this.btnSave);
+      this.Controls.Add(this.groupPlan);
       this.MaximizeBox = false;
       this.MinimizeBox = false;
       this.Name = "frmTrade";
