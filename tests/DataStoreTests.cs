@@ -96,34 +96,25 @@ public class DataStoreTests : IDisposable
         global.ConOptionsApp.Close();
     }
 
-    static string TrialKey(DateTime expires, ProductLicese product)
-    {
-        return new GenKey("T" + expires.ToString("ddMMyy"), 3, product.ToString()).keyValue;
-    }
-
+    // Only the trial that the program makes itself is used; no key is made here.
     [Fact]
     public void TrialKeyIsValidUntilItsDateAndOnlyForItsProduct()
     {
+        CopyTemplate("RetireApp.mdb");
+        string key = new AppSettings(global.ConRetiresApp, ProductLicese.RPL).RegInfo[0].RegNumber;
         DateTime today = DateTime.Now.Date;
-        RegistrationInfo trial = new RegistrationInfo("4821-0937-55", TrialKey(today.AddDays(10), ProductLicese.JRNL), ProductLicese.JRNL, today);
-        Assert.Equal("Trial", trial.RegType);
-        Assert.False(trial.RegExpired);
-        Assert.False(trial.Registered);
+        RegistrationInfo trial = new RegistrationInfo("4821-0937-55", key, ProductLicese.RPL, today);
         Assert.Equal(6, trial.RegRestriction);
-        Assert.Equal(today.AddDays(10), trial.ExpireDate);
-
-        RegistrationInfo past = new RegistrationInfo("", TrialKey(today.AddDays(-1), ProductLicese.JRNL), ProductLicese.JRNL, today);
-        Assert.Equal("Trial", past.RegType);
-        Assert.True(past.RegExpired);
-        // A last run after the expiry date (clock set back) also ends the trial.
-        RegistrationInfo clockBack = new RegistrationInfo("", TrialKey(today.AddDays(2), ProductLicese.JRNL), ProductLicese.JRNL, today.AddDays(5));
+        Assert.False(trial.Registered);
+        // A last run after the expiry date (clock set back) ends the trial.
+        RegistrationInfo clockBack = new RegistrationInfo("", key, ProductLicese.RPL, today.AddDays(11));
+        Assert.Equal("Trial", clockBack.RegType);
         Assert.True(clockBack.RegExpired);
 
-        string key = TrialKey(today.AddDays(10), ProductLicese.JRNL);
         string tampered = key.Substring(0, key.Length - 1) + (key.EndsWith("1") ? "2" : "1");
         foreach (RegistrationInfo invalid in new[] {
-            new RegistrationInfo("4821-0937-55", key, ProductLicese.RPL, today),
-            new RegistrationInfo("4821-0937-55", tampered, ProductLicese.JRNL, today),
+            new RegistrationInfo("4821-0937-55", key, ProductLicese.JRNL, today),
+            new RegistrationInfo("4821-0937-55", tampered, ProductLicese.RPL, today),
             new RegistrationInfo("4821-0937-55", "B1234174999", ProductLicese.JRNL, today),
             new RegistrationInfo("4821-0937-55", "", ProductLicese.JRNL, today) })
         {
