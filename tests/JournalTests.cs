@@ -190,6 +190,26 @@ public class JournalTests
         host.Close();
     }
 
+    // A quote refresh gives the short call a new price: the total follows the trade's new profit.
+    [Fact]
+    public void TheTotalFollowsAQuoteRefresh()
+    {
+        GlobalControler global = TestDatabase.OpenFresh();
+        Form host;
+        MainControlJournal journal = ShowJournal(global, out host);
+        AddBullCallSpread(journal, host);
+        var option = global.optionSymbol.tblOptionSymbols.NewtblOptionSymbolsRow();
+        option.OptionId = "XYZ50C";
+        option.OptionPrice = 0.25m;
+        global.optionSymbol.tblOptionSymbols.AddtblOptionSymbolsRow(option);
+
+        global.UpdatePositionsAndTrade(null, null);
+
+        Assert.Equal(173m, Shown(journal).Single().Profit);
+        Assert.Contains("173", Field<Label>(journal, "lblTotal").Text);
+        host.Close();
+    }
+
     // A new trade saved through the editor gets its copy of the plan; a tick made on edit is saved.
     [Fact]
     public void TradeCarriesThePlanChecklist()

@@ -93,6 +93,29 @@ public partial class MainWindowTests
         }
     }
 
+    // A stock added to a watch list reads "not selected" after a restart, so Research can open
+    // (its Yes/No column was left null).
+    [Fact]
+    public void AStockAddedToAWatchListIsNotSelectedAfterARestart()
+    {
+        string dir;
+        GlobalControler global = OpenFresh(out dir);
+        var list = global.watch.tblwatch.NewRow();
+        list["WatchName"] = "Tech";
+        list["OrderNum"] = 0;
+        global.watch.Add(list);
+        using (var form = new Form())
+        {
+            var screen = new MainControlWatchlist();
+            screen.SetDataBind(ref global);
+            form.Controls.Add(screen);
+            form.Show();
+            screen.AddStockItem("IBM");
+        }
+
+        Assert.False(Open(dir).watchStock.tblwatchStock[0].Selected);
+    }
+
     // The ticker's options dialog starts from the ticker's preferences and OK writes the changes
     // back (it showed zeros and saved nothing).
     [Fact]

@@ -112,6 +112,40 @@ public class QuoteTests : IDisposable
         Assert.Equal(new[] { 100m, 90m }, trades.Select(t => t.CurrentStockPrice));
     }
 
+    // Offline, a trade's ticker has no price yet: the refresh leaves the trade and its stock position as they are.
+    [Fact]
+    public void AnOpenTradeWhoseTickerHasNoPriceYetIsLeftAsItIs()
+    {
+        GlobalControler global = TestDatabase.OpenFresh();
+        var ticker = global.stockTicker.tblstockticker.NewtblStockTickerRow();
+        ticker.TickerId = "T";
+        ticker.IsWatched = true;
+        global.stockTicker.tblstockticker.AddtblStockTickerRow(ticker);
+        global.stockTicker.Update();
+        var trade = global.trade.tbltrade.NewtblTradeRow();
+        trade.TickerId = "T";
+        trade.AccountId = global.Accounts.tblaccount[0].AccountId;
+        trade.EnterDate = DateTime.Today;
+        trade.CurrentStockPrice = 90;
+        global.trade.tbltrade.AddtblTradeRow(trade);
+        global.trade.Update();
+        var position = global.position.tblposition.NewtblPositionRow();
+        position.TradeId = trade.TradeId;
+        position.Symbol = "T";
+        position.PositionTypeId = (int)PositionTypId.StockLong;
+        position.OrderNum = 1;
+        position.Quantity = 100;
+        position.OpenPrice = position.CurrentPrice = 90;
+        position.StrikePrice = position.Commission = position.ExitPrice = position.ExitCommission = 0;
+        position.StrikeMonth = position.StrikeYear = 0;
+        global.position.Add(position);
+
+        global.UpdatePositionsAndTrade(null, null);
+
+        Assert.Equal(90m, trade.CurrentStockPrice);
+        Assert.Equal(90m, position.CurrentPrice);
+    }
+
     [Fact]
     public void QuotesAreParsedAndAnUnknownTickerIsReportedUnknown()
     {

@@ -3,6 +3,7 @@
 -- stand-in in stubs/OleDb) in the program's output folder. It sits at DatabaseVersion 1, the
 -- version DBUpgrade starts from: DBUpgrade adds the later tables, columns, saved queries and
 -- rows itself. Column types are the Access ones; saved queries live in MSysProcs as Jet SQL.
+-- A Yes/No (Bit) column reads No until set, as in Access, hence DEFAULT 0.
 
 CREATE TABLE MSysProcs (Name Text(64) COLLATE NOCASE PRIMARY KEY, SQL Memo);
 -- The one saved query the code runs that DBUpgrade does not create.
@@ -10,10 +11,10 @@ INSERT INTO MSysProcs VALUES ('insTradePlan', 'INSERT INTO tblTradePlan ( TradeP
 
 -- One settings row. FirstTime makes the program create the serial and its trial registration on
 -- first start; the selection and view columns are moved to tblApplicationConfig by DBUpgrade.
-CREATE TABLE tblSystemInfo (FirstTime Bit, RegistrationName Text(50), SerialNumber Text(50), SystemTray Bit,
-  InstallDate Date, LASTRUN Date, Startup Bit, LASTUPDATED Date, EMAIL Text(100), USER_PASSWORD Text(50),
+CREATE TABLE tblSystemInfo (FirstTime Bit DEFAULT 0, RegistrationName Text(50), SerialNumber Text(50), SystemTray Bit DEFAULT 0,
+  InstallDate Date, LASTRUN Date, Startup Bit DEFAULT 0, LASTUPDATED Date, EMAIL Text(100), USER_PASSWORD Text(50),
   EventReminderDays Integer, RegNum1 Text(50), ReferralId Integer, DatabaseVersion Integer,
-  THEME Text(50), BACKUPDIRECTRY Text(255), DISPLAY_INACTIVE Bit, SelWatchListId Integer, SelMode Integer,
+  THEME Text(50), BACKUPDIRECTRY Text(255), DISPLAY_INACTIVE Bit DEFAULT 0, SelWatchListId Integer, SelMode Integer,
   SelJournalView Integer, SelJournalSort Integer, SelJournalDisplayType Integer, ResearchLink1 Text(255),
   ResearchLink2 Text(255), RefreshSecond Integer, RefreshSecondsRemain Integer, QuoteSourceId Integer,
   DateRangeStart Date, DateRangeEnd Date, ResearchBrowser Integer);
@@ -27,10 +28,10 @@ CREATE TABLE tblSystemGridColWidth (GridId Text(50) CONSTRAINT PrimaryKey PRIMAR
 INSERT INTO tblSystemGridColWidth VALUES ('grdFinancialGoals', '');
 
 CREATE TABLE tblTrade (TradeId INTEGER CONSTRAINT PrimaryKey PRIMARY KEY AUTOINCREMENT, TickerId Text(50),
-  StrategyId Integer, Virtual Bit, AccountId Integer, MaxLoss Currency, MaxGain Currency, MaxLossUnlimited Bit,
-  MaxGainUnlimited Bit, RiskRewardRatio Text(50), Profit Currency, ReturnPct Double, EnterDate Date, ExitDate Date,
+  StrategyId Integer, Virtual Bit DEFAULT 0, AccountId Integer, MaxLoss Currency, MaxGain Currency, MaxLossUnlimited Bit DEFAULT 0,
+  MaxGainUnlimited Bit DEFAULT 0, RiskRewardRatio Text(50), Profit Currency, ReturnPct Double, EnterDate Date, ExitDate Date,
   StartStockPrice Currency, CurrentStockPrice Currency, TargetStockPrice Currency, EarningsReleaseDate Date,
-  VolitilityStatusId Integer, CreditTrade Bit, DebitTrade Bit, TotalCommision Currency, StopType Integer,
+  VolitilityStatusId Integer, CreditTrade Bit DEFAULT 0, DebitTrade Bit DEFAULT 0, TotalCommision Currency, StopType Integer,
   StopPrice Currency, ExitStrategyPrimary Memo, ExitStrategySecondary Memo, ReasonForTrade Memo, ReasonForExit Memo,
   MarketTrendDow Currency, MarketTrendSP Currency, MarketTrendNas Currency, IndicatorId1 Integer,
   IncicatorValue1 Text(50), IndicatorId2 Integer, IndicatorValue2 Text(50), IndicatorId3 Integer,
@@ -41,7 +42,7 @@ CREATE TABLE tblPosition (PositionId INTEGER CONSTRAINT PrimaryKey PRIMARY KEY A
   Commission Currency, CurrentPrice Currency, ExitPrice Currency, StrikeMonth Integer, StrikeYear Integer, ExitDate Date);
 
 CREATE TABLE tblStockTicker (TickerId Text(50) CONSTRAINT PrimaryKey PRIMARY KEY, StockName Text(100), CurrentNote Memo,
-  CurrentNoteDate Date, IsWatched Bit, Price Currency, PriceDate Date, Change Currency, [Open] Currency, High Currency,
+  CurrentNoteDate Date, IsWatched Bit DEFAULT 0, Price Currency, PriceDate Date, Change Currency, [Open] Currency, High Currency,
   Low Currency, Volume Currency, MktCap Text(50), PrvClose Currency, PctChange Double, AnnRange Text(50),
   Earnings Currency, PE Currency);
 
@@ -54,11 +55,11 @@ CREATE TABLE tblOptionSymbols (OptionId Text(50) CONSTRAINT PrimaryKey PRIMARY K
 
 CREATE TABLE tblWatch (WatchId INTEGER CONSTRAINT PrimaryKey PRIMARY KEY AUTOINCREMENT, WatchName Text(50));
 
-CREATE TABLE tblWatchStock (WatchId Integer, TickerId Text(50), Selected Bit, DateAdded Date,
+CREATE TABLE tblWatchStock (WatchId Integer, TickerId Text(50), Selected Bit DEFAULT 0, DateAdded Date,
   CONSTRAINT PrimaryKey PRIMARY KEY (WatchId, TickerId));
 
 CREATE TABLE tblTradePlan (TradePlanId INTEGER CONSTRAINT PrimaryKey PRIMARY KEY AUTOINCREMENT, TradePlanDesc Memo,
-  TradePlanPriority Integer, TradePlanActive Bit, TradePlanNote Text(255));
+  TradePlanPriority Integer, TradePlanActive Bit DEFAULT 0, TradePlanNote Text(255));
 
 CREATE TABLE tblTradePlanRule (TradePlanRuleId INTEGER CONSTRAINT PrimaryKey PRIMARY KEY AUTOINCREMENT,
   TradePlanRuleDesc Memo, TradePlanRuleOrder Integer, TradePlanId Integer);
@@ -67,7 +68,7 @@ CREATE TABLE tblLinks (LinkId INTEGER CONSTRAINT PrimaryKey PRIMARY KEY AUTOINCR
   LinkValue Text(255), OrderId Integer);
 
 CREATE TABLE tblFinancialGoal (FinancialGoalId INTEGER CONSTRAINT PrimaryKey PRIMARY KEY AUTOINCREMENT,
-  FinancialGoalDesc Text(255), GoalPriority Integer, GoalReached Bit, GoalTargetDate Date);
+  FinancialGoalDesc Text(255), GoalPriority Integer, GoalReached Bit DEFAULT 0, GoalTargetDate Date);
 
 CREATE TABLE tblIndicatorTypes (IndicatorId INTEGER CONSTRAINT PrimaryKey PRIMARY KEY AUTOINCREMENT,
   IndicatorName Text(50), IdicatorType Integer);
@@ -87,7 +88,7 @@ INSERT INTO tblVolitilityStatus VALUES (1, 'Unknown'), (2, 'Low'), (3, 'High');
 
 -- Strategies 1-22 (DBUpgrade adds 23, Short Condor). Each one's legs are listed in
 -- tblOptionStrategyPositions in the order TradeSpread expects them.
-CREATE TABLE tblOptionStrategy (StrategyId Integer CONSTRAINT PrimaryKey PRIMARY KEY, InActive Bit,
+CREATE TABLE tblOptionStrategy (StrategyId Integer CONSTRAINT PrimaryKey PRIMARY KEY, InActive Bit DEFAULT 0,
   StrategyName Text(50), TradeBiasId Integer, VolitilityStatusId Integer, StrategyDesc Memo, ImageName Text(50),
   RiskId Integer, RewardId Integer);
 INSERT INTO tblOptionStrategy VALUES

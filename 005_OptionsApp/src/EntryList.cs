@@ -44,6 +44,12 @@ namespace OptionsApp
             Columns.Add(this.colTrade);
             this.SetStyle(ControlStyles.OptimizedDoubleBuffer, true);
             this.DataSource = tradeBindingSource;
+            // A trade changed in place (a quote refresh sets new prices and profit) changes the total.
+            tradeBindingSource.ListChanged += delegate(object sender, ListChangedEventArgs e)
+            {
+                if (global != null && e.ListChangedType == ListChangedType.ItemChanged)
+                    UpdateTotalProfit(global);
+            };
         }
 
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]

@@ -915,10 +915,8 @@ namespace OptionsApp
             foreach (OptionsAppDataSet.tblTradeRow item in items)
             {
                 OptionsAppDataSet.tblStockTickerRow stockTickerRow = stockTicker.tblstockticker.FindByTickerId(item.TickerId);
-                // && binds tighter than ||, so this reads as found-and-null or
-                // found-and-different. The null check on stockTickerRow guards both halves before
-                // Price is read.
-                if (stockTickerRow !=null && item.IsCurrentStockPriceNull() || stockTickerRow != null && stockTickerRow.Price != item.CurrentStockPrice)
+                // A ticker with no price yet (never quoted, e.g. offline) leaves the trade as it is.
+                if (stockTickerRow != null && !stockTickerRow.IsPriceNull() && (item.IsCurrentStockPriceNull() || stockTickerRow.Price != item.CurrentStockPrice))
                 {
                     item.CurrentStockPrice = stockTickerRow.Price ;
                 }
@@ -944,7 +942,7 @@ namespace OptionsApp
                         // For stock positions, Symbol is used as the ticker id key. A zero price
                         // is likewise ignored.
                         OptionsAppDataSet.tblStockTickerRow data = stockTicker.tblstockticker.FindByTickerId(posItem.Symbol);
-                        if (data != null && data.Price != posItem.CurrentPrice && data.Price != 0)
+                        if (data != null && !data.IsPriceNull() && data.Price != posItem.CurrentPrice && data.Price != 0)
                         {
                             posItem.CurrentPrice = data.Price;
                         }
