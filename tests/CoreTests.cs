@@ -10,36 +10,12 @@ using DorsaVan;
 using OptionsApp;
 using OptionsDataAccess;
 using Xunit;
+using static TestDatabase;
 
 // Program core: GlobalControler over a fresh copy of the template databases, and ErrorHandle with
 // the MainServices stand-in. Run under MONO_IOMAP=all and xvfb-run.
 public class CoreTests
 {
-    // A new user folder holding copies of the templates, opened and upgraded as frmMain does.
-    static GlobalControler OpenFresh(out string dir)
-    {
-        dir = NewUserFolder();
-        return Open(dir);
-    }
-
-    static string NewUserFolder()
-    {
-        string dir = Path.Combine(Path.GetTempPath(), "core-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
-        Directory.CreateDirectory(dir + "Data");
-        foreach (string db in new[] { "OptionsApp.mdb", "RetireApp.mdb" })
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, db), dir + db);
-        return dir;
-    }
-
-    static GlobalControler Open(string dir)
-    {
-        var global = new GlobalControler(new DbLocation(dir, dir, dir + "Backup" + Path.DirectorySeparatorChar, dir + "Data" + Path.DirectorySeparatorChar));
-        new DBUpgrade(global.ConOptionsApp, false);
-        global.LoadSettings();
-        global.LoadData();
-        return global;
-    }
-
     [Fact]
     public void FreshDatabaseLoadsTablesAndSettings()
     {

@@ -9,6 +9,7 @@ using DorsaVan;
 using OptionsApp;
 using OptionsDataAccess;
 using Xunit;
+using static TestDatabase;
 
 // Trade Journal screen: MainControlJournal driven through its own handlers, with the dialogs it
 // opens (frmTrade, frmTradePosition, frmSortAdvanced, frmDateRange, frmImportExportData) answered
@@ -30,7 +31,6 @@ public class JournalTests
         return o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
     }
 
-    static T Field<T>(object o, string name) { return TestDatabase.Field<T>(o, name); }
 
     static void Call(object o, string name, params object[] args)
     {

@@ -10,29 +10,12 @@ using OptionsApp;
 using OptionsApp.Controls;
 using OptionsDataAccess;
 using Xunit;
+using static TestDatabase;
 
 // Trade Strategies screen: the strategy calculator (CalcInput with its CalcOptionPosition legs) and
 // the strategy cards (CalStratSum) in MainControlStrategies. Run under MONO_IOMAP=all and xvfb-run.
 public class StrategyTests
 {
-    static GlobalControler OpenFresh()
-    {
-        string dir = Path.Combine(Path.GetTempPath(), "strat-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
-        Directory.CreateDirectory(dir + "Data");
-        foreach (string db in new[] { "OptionsApp.mdb", "RetireApp.mdb" })
-            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, db), dir + db);
-        var global = new GlobalControler(new DbLocation(dir, dir, dir + "Backup" + Path.DirectorySeparatorChar, dir + "Data" + Path.DirectorySeparatorChar));
-        new DBUpgrade(global.ConOptionsApp, false);
-        global.LoadSettings();
-        global.LoadData();
-        return global;
-    }
-
-    static T Field<T>(object o, string name)
-    {
-        return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-    }
-
     static void Click(object o, string handler)
     {
         o.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { null, null });
