@@ -64,6 +64,17 @@ namespace OptionsApp
             this.ResumeLayout(false);
         }
 
+        // frmMain ends the load's modal splash with Hide(). Mono then leaves the window that
+        // opened it disabled, so a hidden modal splash ends as a dialog does.
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            if (!Visible && Modal)
+            {
+                DialogResult = DialogResult.Cancel;
+            }
+        }
+
         private void frmSplash_Load(object sender, EventArgs e)
         {
             // The first run waits for the user; later runs only show progress until frmMain hides it.
