@@ -60,6 +60,23 @@ public partial class MainWindowTests
         Assert.Equal(new[] { "KEEP" }, global.trade.tbltrade.Cast<OptionsDataAccess.OptionsAppDataSet.tblTradeRow>().Select(r => r.TickerId).ToArray());
     }
 
+    // frmMain hides the load splash once the data is in (after a restore or a new data folder);
+    // the window behind it is usable again (under Mono it stayed disabled).
+    [Fact]
+    public void HidingTheLoadSplashLeavesTheMainWindowEnabled()
+    {
+        using (var owner = new Form())
+        using (var splash = new frmSplash())
+        using (var timer = new Timer { Interval = 100 })
+        {
+            owner.Show();
+            timer.Tick += (s, e) => { timer.Stop(); splash.Hide(); };
+            timer.Start();
+            splash.ShowDialog();
+            Assert.True(owner.Enabled);
+        }
+    }
+
     // A registration check that failed reaches its handler with an error and no result: it is
     // logged (reading e.Result threw out of the handler).
     [Fact]
