@@ -73,9 +73,10 @@ public class DataLayerTests
         var positions = new tblPosition(con);
         var pos = positions.tblposition.NewtblPositionRow();
         pos.TradeId = trade.TradeId;
-        pos.Symbol = "IBM";
-        pos.PositionTypeId = (int)PositionTypId.StockLong;
-        pos.Quantity = 100;
+        // An option leg's full symbol, longer than the 8 characters the parameters once sent.
+        pos.Symbol = "IBM270115C00120000";
+        pos.PositionTypeId = (int)PositionTypId.CallLong;
+        pos.Quantity = 1;
         pos.OpenPrice = 120m;
         pos.ExitCommission = 7.5m;
         pos.OrderNum = 1;
@@ -92,6 +93,7 @@ public class DataLayerTests
         var rereadPos = new tblPosition(con).tblposition.FindByPositionId(pos.PositionId);
         Assert.Equal(9.95m, rereadPos.ExitCommission);
         Assert.Equal(1, rereadPos.OrderNum);
+        Assert.Equal("IBM270115C00120000", rereadPos.Symbol);
 
         int tradeId = trade.TradeId;
         pos.Delete(); positions.Update();

@@ -12,7 +12,7 @@ using static TestDatabase;
 // database as TestDatabase opens it).
 public partial class MainWindowTests
 {
-    static frmMain MainWindow(GlobalControler global)
+    internal static frmMain MainWindow(GlobalControler global)
     {
         var main = new frmMain();
         typeof(frmMain).GetField("global", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(main, global);

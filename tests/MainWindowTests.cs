@@ -14,7 +14,7 @@ public partial class MainWindowTests
 {
     // Closes every modal dialog a handler opens on this thread, noting its text (a message box) or
     // its type; a dialog of type T is handed to Answer first.
-    sealed class Dialogs : IDisposable
+    internal sealed class Dialogs : IDisposable
     {
         readonly Timer timer = new Timer { Interval = 50 };
         public readonly List<string> Seen = new List<string>();

@@ -17,6 +17,7 @@ public class QuoteTests : IDisposable
     readonly string dir = Path.Combine(Path.GetTempPath(), "QuoteTests" + Guid.NewGuid().ToString("N"));
     readonly QuoteServer.Server server;
     readonly IWebProxy oldProxy = WebRequest.DefaultWebProxy;
+    readonly string oldEnvProxy = Environment.GetEnvironmentVariable("http_proxy");
     readonly DateTime firstDay = new DateTime(DateTime.Today.Year - 1, 1, 1);
     decimal lastClose;
 
@@ -24,7 +25,7 @@ public class QuoteTests : IDisposable
     {
         // T at 100 with 25% volatility; its history alternates +1% and -1% each weekday since
         // January of last year, a historic volatility of 0.01 * sqrt(252) = 0.159.
-        var file = new StringBuilder("rate 0.02\nT 100.00 0.25 Test Corp\n");
+        var file = new StringBuilder("rate 0.02\nT 100.00 0.25 Test Corp\nN 50.00 0.30 New Corp\n");
         double close = 100;
         int n = 0;
         for (DateTime d = firstDay; d < DateTime.Today; d = d.AddDays(1))
@@ -40,11 +41,14 @@ public class QuoteTests : IDisposable
         server = new QuoteServer.Server(Path.Combine(dir, "prices.txt"), 0);
         server.Start();
         WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + server.Port, true);
+        // global.Connected asks the wininet stand-in, which tries the proxy.
+        Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + server.Port + "/");
     }
 
     public void Dispose()
     {
         WebRequest.DefaultWebProxy = oldProxy;
+        Environment.SetEnvironmentVariable("http_proxy", oldEnvProxy);
         server.Stop();
         Directory.Delete(dir, true);
     }
@@ -58,18 +62,24 @@ public class QuoteTests : IDisposable
         finally { Thread.CurrentThread.CurrentCulture = culture; Thread.CurrentThread.CurrentUICulture = ui; }
     }
 
-    // One refresh as the quote job runs it: new prices into the ticker table, then UpdatePositionsAndTrade.
-    [Fact]
-    public void AWatchedTickersNewPriceReachesItsWatchRowAndAnOpenTradeButNotAClosedOne()
+    // The watched ticker T, at 90 from an earlier refresh.
+    static OptionsAppDataSet.tblStockTickerRow WatchedTickerAt90(GlobalControler global)
     {
-        GlobalControler global = TestDatabase.OpenFresh();
-
         var ticker = global.stockTicker.tblstockticker.NewtblStockTickerRow();
         ticker.TickerId = "T";
         ticker.IsWatched = true;
         ticker.Price = 90;
         global.stockTicker.tblstockticker.AddtblStockTickerRow(ticker);
         global.stockTicker.Update();
+        return ticker;
+    }
+
+    // One refresh as the quote job runs it: new prices into the ticker table, then UpdatePositionsAndTrade.
+    [Fact]
+    public void AWatchedTickersNewPriceReachesItsWatchRowAndAnOpenTradeButNotAClosedOne()
+    {
+        GlobalControler global = TestDatabase.OpenFresh();
+        var ticker = WatchedTickerAt90(global);
         var list = global.watch.tblwatch.NewRow();
         list["WatchName"] = "Quotes";
         list["OrderNum"] = 0;
@@ -110,6 +120,67 @@ public class QuoteTests : IDisposable
 
         Assert.Equal(100m, watched.Price);
         Assert.Equal(new[] { 100m, 90m }, trades.Select(t => t.CurrentStockPrice));
+    }
+
+    // One refresh as the main window's timer starts it, run to its end.
+    static void Refresh(GlobalControler global)
+    {
+        frmMain main = MainWindowTests.MainWindow(global);
+        var worker = TestDatabase.Field<System.ComponentModel.BackgroundWorker>(main, "LoadStockWebData");
+        worker.RunWorkerAsync();
+        while (worker.IsBusy)
+            System.Windows.Forms.Application.DoEvents();
+        System.Windows.Forms.Application.DoEvents();
+        TestDatabase.Field<System.Windows.Forms.Timer>(main, "timerUpdateStockData").Stop();
+    }
+
+    // The chain picker meets the new ticker N: its chain lists strikes, and the next refresh still
+    // prices the watched T (N's row had no IsWatched, which stopped every refresh, and no price
+    // date, which failed the chain).
+    [Fact]
+    public void AfterTheChainPickerAddsATickerItsChainFillsAndTheRefreshGoesOn()
+    {
+        GlobalControler global = TestDatabase.OpenFresh();
+        var ticker = WatchedTickerAt90(global);
+        DateTime month = DateTime.Today.AddMonths(1);
+        using (var dialogs = new MainWindowTests.Dialogs())
+        using (var chain = new OptionsApp.Controls.ChainDataControl())
+        {
+            chain.SetControl(global, SecurityTypeId.Call, "N", month);
+            chain.GetDataChain("N", month);
+            for (int i = 0; i < 1000 && TestDatabase.Field<System.Windows.Forms.Label>(chain, "lblDataStatus").Text != "Chain Data Updated"; i++)
+            {
+                System.Windows.Forms.Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            Assert.Contains(50m, ((System.Data.DataView)TestDatabase.Field<System.Windows.Forms.DataGridView>(chain, "grdPositionQuotes").DataSource)
+                .Cast<System.Data.DataRowView>().Select(r => (decimal)r["OptionStrike"]));
+
+            Refresh(global);
+            Assert.Empty(dialogs.Seen);
+        }
+        Assert.Equal(100m, ticker.Price);
+    }
+
+    // A stock trade saved in the editor on a ticker the program has not met takes the quote's
+    // price at the next refresh, on the trade and on its stock leg.
+    [Fact]
+    public void AStockTradeOnANewTickerTakesTheQuotesPrice()
+    {
+        GlobalControler global = TestDatabase.OpenFresh();
+        using (var editor = new frmTrade(global, new TradeSpread()))
+        {
+            TestDatabase.Click(editor, "frmTrade_Load");
+            TestDatabase.Field<System.Windows.Forms.TextBox>(editor, "txtTicker").Text = "T";
+            TestDatabase.Field<TradeSpread>(editor, "spread").Positions.Add(
+                new Position(0, 0, "T", (int)PositionTypId.StockLong, 100, 90, 0, 0, 90, 0, 0, 0, DateTime.MinValue, 0));
+            TestDatabase.Click(editor, "btnSave_Click");
+        }
+
+        Refresh(global);
+
+        Assert.Equal(100m, global.trade.tbltrade[0].CurrentStockPrice);
+        Assert.Equal(100m, global.position.tblposition[0].CurrentPrice);
     }
 
     // Offline, a trade's ticker has no price yet: the refresh leaves the trade and its stock position as they are.

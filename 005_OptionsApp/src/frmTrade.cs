@@ -254,6 +254,17 @@ namespace OptionsApp
         spread.ReasonForTrade = txtReasonForTrade.Text;
         spread.ReasonForExit = txtReasonForExit.Text;
 
+        // The refresh prices a trade and its stock legs through the ticker's row, so a ticker
+        // first met here gets one, not watched, as ChainDataControl makes it.
+        if (global.stockTicker.tblstockticker.FindByTickerId(spread.TickerId) == null)
+        {
+          OptionsAppDataSet.tblStockTickerRow tickerRow = global.stockTicker.tblstockticker.NewtblStockTickerRow();
+          tickerRow.TickerId = spread.TickerId;
+          tickerRow.IsWatched = false;
+          global.stockTicker.tblstockticker.AddtblStockTickerRow(tickerRow);
+          global.stockTicker.Update();
+        }
+
         spread.SetStrategyId(global.optionsStrategy);
         spread.SaveTrade(global.trade);
 

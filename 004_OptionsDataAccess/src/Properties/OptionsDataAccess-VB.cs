@@ -79,9 +79,9 @@ namespace OptionsDataAccess
             // OLE DB passes parameters by position, not by name, so this order must match the
             // placeholder order in the statement; PositionId comes last as the row key.
             adapter.UpdateCommand.Parameters.Add("@TradeId", OleDbType.Integer, 0, "TradeId");
-            // For a variable-length type the size is the most characters sent, so at most 8
-            // characters of Symbol reach the query.
-            adapter.UpdateCommand.Parameters.Add("@Symbol", OleDbType.VarChar, 8, "Symbol");
+            // For a variable-length type the size is the most characters sent: 50, the column's
+            // width, so an option symbol reaches the query whole.
+            adapter.UpdateCommand.Parameters.Add("@Symbol", OleDbType.VarChar, 50, "Symbol");
             adapter.UpdateCommand.Parameters.Add("@PositionTypeId", OleDbType.Integer, 8, "PositionTypeId");
             adapter.UpdateCommand.Parameters.Add("@Quantity", OleDbType.Integer, 8, "Quantity");
             adapter.UpdateCommand.Parameters.Add("@OpenPrice", OleDbType.Currency, 8, "OpenPrice");
@@ -110,7 +110,7 @@ namespace OptionsDataAccess
             // Same order as the update list but without PositionId, which the database generates
             // and adapter_RowUpdated writes back into the row.
             adapter.InsertCommand.Parameters.Add("@TradeId", OleDbType.Integer, 8, "TradeId");
-            adapter.InsertCommand.Parameters.Add("@Symbol", OleDbType.VarChar, 8, "Symbol");
+            adapter.InsertCommand.Parameters.Add("@Symbol", OleDbType.VarChar, 50, "Symbol");
             adapter.InsertCommand.Parameters.Add("@PositionTypeId", OleDbType.Integer, 8, "PositionTypeId");
             adapter.InsertCommand.Parameters.Add("@Quantity", OleDbType.Integer, 8, "Quantity");
             adapter.InsertCommand.Parameters.Add("@OpenPrice", OleDbType.Currency, 8, "OpenPrice");

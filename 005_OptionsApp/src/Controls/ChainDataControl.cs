@@ -734,10 +734,11 @@ namespace OptionsApp.Controls
             //  check for stockticker row ,removed by admin
             if (tickerRow == null)
             {
-                // A missing ticker gets a row holding only its upper-cased, trimmed id, saved at
+                // A missing ticker gets a row holding its upper-cased, trimmed id, not watched, saved at
                 // once so the worker has a row to read.
                 tickerRow = global.stockTicker.tblstockticker.NewtblStockTickerRow();
                 tickerRow.TickerId = this.lstStock.Text.ToUpper().Trim();
+                tickerRow.IsWatched = false;
                 global.stockTicker.tblstockticker.AddtblStockTickerRow(tickerRow);
                 global.stockTicker.Update();
             }
@@ -824,7 +825,7 @@ namespace OptionsApp.Controls
                         // The row is rewritten only when the date or price differs, so unchanged
                         // tickers stay out of the change set. This local variable shadows the
                         // tickerRow field.
-                        if (tickerRow.PriceDate != item.date ||
+                        if (tickerRow.IsPriceDateNull() || tickerRow.PriceDate != item.date ||
                             tickerRow.Price != item.price)
                         {
                             tickerRow.StockName = item.name;
