@@ -36,6 +36,8 @@ namespace AlphaCalendars
 		static extern int ReleaseDC(System.IntPtr hWnd, System.IntPtr hDC);
 		[DllImport("gdi32.dll")]
 		static extern System.IntPtr CreateCompatibleBitmap(System.IntPtr hDC, int width, int height);
+		[DllImport("gdi32.dll")]
+		static extern bool DeleteObject(System.IntPtr hObject);
 
 		// ************************ Event Declarations ***************************
 		#region Event DisplayDateChange
@@ -507,6 +509,7 @@ namespace AlphaCalendars
 			IntPtr screenDC = GetDC(IntPtr.Zero);
 			IntPtr hBitmap = CreateCompatibleBitmap(screenDC, width, height);
 			Image image = Image.FromHbitmap(hBitmap);
+			DeleteObject(hBitmap);
 			Graphics graphics = System.Drawing.Graphics.FromImage(image);
 			System.IntPtr hDC = graphics.GetHdc();
 			// The calendar window is asked to paint itself onto the Graphics' HDC. This works only
