@@ -140,11 +140,14 @@ namespace AlphaCalendars
 		{
 			set
 			{
-				// Values above 12 are capped at 12; values of zero or below are stored as they
-				// are.
+				// Values above 12 are capped at 12; values of zero or below are raised to 1.
 				if (value > 12)
 				{
 					m_weeksToDisplay = 12;
+				}
+				else if (value < 1)
+				{
+					m_weeksToDisplay = 1;
 				}
 				else
 				{
@@ -533,7 +536,7 @@ namespace AlphaCalendars
 		}
 		private int CellHeight()
 		{
-			// WeeksToDisplay is not kept above zero, so zero here would divide by zero.
+			// WeeksToDisplay is kept at 1 or more, so this never divides by zero.
 			return (TableHeight() / this.m_weeksToDisplay);
 		}
 		private int TableHeaderOffset_Y()
