@@ -293,12 +293,13 @@ namespace DorsaVan
             {
                 // send the email
                 mailClient.Send(mail);
+                mail.Dispose();
             }
             else
             {
+                mailClient.SendCompleted += (s, e) => mail.Dispose();
                 mailClient.SendAsync(mail, null);
             }
-            mail.Dispose();
 
             return true;
 
