@@ -54,9 +54,7 @@ namespace OptionsDataAccess
                                          double Volatility,
                                          double Dividend)
     {
-      // Returns N(d1) without the e^(-qT) factor, so with a nonzero Dividend the result differs
-      // from the dividend-adjusted delta.
-      return UtilityFunctions.StandardNormalCumulativeDistribution(dOne(UnderlyingPrice, ExercisePrice, Time, Interest, Volatility, Dividend));
+      return Math.Exp(-Dividend * Time) * UtilityFunctions.StandardNormalCumulativeDistribution(dOne(UnderlyingPrice, ExercisePrice, Time, Interest, Volatility, Dividend));
     }
 
     static public double PutDelta(double UnderlyingPrice,
@@ -66,8 +64,8 @@ namespace OptionsDataAccess
                                         double Volatility,
                                         double Dividend)
     {
-      // Put delta is the call delta minus 1, so it ranges from -1 to 0.
-      return UtilityFunctions.StandardNormalCumulativeDistribution(dOne(UnderlyingPrice, ExercisePrice, Time, Interest, Volatility, Dividend)) - 1;
+      // Put delta is e^(-qT) * (N(d1) - 1), so it ranges from -1 to 0.
+      return Math.Exp(-Dividend * Time) * (UtilityFunctions.StandardNormalCumulativeDistribution(dOne(UnderlyingPrice, ExercisePrice, Time, Interest, Volatility, Dividend)) - 1);
     }
 
     static public double CallTheta(double UnderlyingPrice,
@@ -80,8 +78,9 @@ namespace OptionsDataAccess
       double d;
       // The annual theta is worked out first and then divided by 365 below. NdOne is the normal
       // density at d1, and NdTwo is the cumulative N(d2).
-      d = (-(UnderlyingPrice * Volatility * NdOne(UnderlyingPrice, ExercisePrice, Time, Interest, Volatility, Dividend)
+      d = (-(Math.Exp(-Dividend * Time) * UnderlyingPrice * Volatility * NdOne(UnderlyingPrice, ExercisePrice, Time, Interest, Volatility, Dividend)
         / (2 * Math.Sqrt(Time)))
+        + Dividend * UnderlyingPrice * Math.Exp(-Dividend * Time) * UtilityFunctions.StandardNormalCumulativeDistribution(dOne(UnderlyingPrice, ExercisePrice, Time, Interest, Volatility, Dividend))
         - Interest * ExercisePrice * Math.Exp(-Interest * Time) * NdTwo(UnderlyingPrice,
         ExercisePrice, Time, Interest, Volatility, Dividend));
       // Dividing by 365 gives the change per calendar day, not per trading day.
@@ -95,9 +94,9 @@ namespace OptionsDataAccess
                                      double Volatility,
                                      double Dividend)
     {
-      // Gamma = n(d1) / (S * vol * sqrt(T)). For example, with S=100, vol 0.2 and T=1 the divisor
+      // Gamma = e^(-qT) * n(d1) / (S * vol * sqrt(T)). For example, with S=100, vol 0.2 and T=1 the divisor
       // is 20.
-      return NdOne(UnderlyingPrice, ExercisePrice, Time, Interest, Volatility, Dividend)
+      return Math.Exp(-Dividend * Time) * NdOne(UnderlyingPrice, ExercisePrice, Time, Interest, Volatility, Dividend)
       / (UnderlyingPrice * (Volatility * Math.Sqrt(Time)));
     }
 
@@ -110,7 +109,7 @@ namespace OptionsDataAccess
     {
       // The 0.01 factor gives the price change for one percentage point of volatility: about 0.375
       // for S=K=100, T=1, vol 0.2.
-      return 0.01 * UnderlyingPrice * Math.Sqrt(Time) * NdOne(UnderlyingPrice, ExercisePrice, Time, Interest, Volatility, Dividend);
+      return 0.01 * Math.Exp(-Dividend * Time) * UnderlyingPrice * Math.Sqrt(Time) * NdOne(UnderlyingPrice, ExercisePrice, Time, Interest, Volatility, Dividend);
     }
 
     static public double PutTheta(double UnderlyingPrice,
@@ -121,8 +120,9 @@ namespace OptionsDataAccess
                                         double Dividend)
     {
       double d;
-      d = (-((UnderlyingPrice * Volatility * NdOne(UnderlyingPrice, ExercisePrice,
+      d = (-((Math.Exp(-Dividend * Time) * UnderlyingPrice * Volatility * NdOne(UnderlyingPrice, ExercisePrice,
         Time, Interest, Volatility, Dividend)) / (2 * Math.Sqrt(Time)))
+             - Dividend * UnderlyingPrice * Math.Exp(-Dividend * Time) * UtilityFunctions.StandardNormalCumulativeDistribution(-dOne(UnderlyingPrice, ExercisePrice, Time, Interest, Volatility, Dividend))
              + Interest * ExercisePrice * Math.Exp(-Interest * Time) * (1 - NdTwo(
         UnderlyingPrice, ExercisePrice, Time, Interest, Volatility, Dividend)));
       return (d / 365);
