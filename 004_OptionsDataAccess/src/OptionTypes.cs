@@ -111,9 +111,9 @@ namespace OptionsDataAccess
             if (quantity <= 0)
                 longEnter = 1;
             
-            // The second-to-last character of the symbol is compared against letters A through M.
+            // The second-to-last character of the symbol is compared against letters A through L.
             // A match means a call, and any other character means a put.
-            string[] calls = {"A", "B", "C", "D", "E", "F", "G", "H", "I", "J", "K", "L", "M" };
+            string[] calls = {"A", "B", "C", "D", "E", "F", "G", "H", "I", "J", "K", "L" };
             
             List<string> callList = new List<string>(calls);
             SecurityTypeId securityTypeId = SecurityTypeId.Stock;
