@@ -123,10 +123,9 @@ namespace OptionsDataAccess
 			{
 				try 
 				{
-					// Rows stay Added or Modified through Update, so the identity written in
-					// RowUpdated and every change are committed together by the AcceptChanges call
-					// after it.
-					adapter.AcceptChangesDuringUpdate = false;
+					// Each row is committed as soon as it is saved, after RowUpdated has written its
+					// identity, so a retry sends only the rows not yet saved.
+					adapter.AcceptChangesDuringUpdate = true;
 					adapter.Update(tblstockTickerNotes);
 					tblstockTickerNotes.AcceptChanges();
 				} 
@@ -179,7 +178,7 @@ namespace OptionsDataAccess
 			_tblFinancialGoal.DefaultView.Sort="GoalTargetDate,FinancialGoalId";
 			// "Today" is fixed when the object is built. Goals whose target date passes while it
 			// lives stay visible until a new instance is created.
-			_tblFinancialGoal.DefaultView.RowFilter="GoalTargetDate >= #" + System.DateTime.Now.Date.ToShortDateString() + "#";
+			_tblFinancialGoal.DefaultView.RowFilter="GoalTargetDate >= #" + System.DateTime.Now.Date.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "#";
 			adapter.RowUpdated += new OleDbRowUpdatedEventHandler(adapter_RowUpdated);
 		}
 
@@ -218,7 +217,7 @@ namespace OptionsDataAccess
 			{
 				try 
 				{
-					adapter.AcceptChangesDuringUpdate = false;
+					adapter.AcceptChangesDuringUpdate = true;
 					adapter.Update(tblfinancialGoalData);
 					tblfinancialGoalData.AcceptChanges();
 				} 
@@ -303,7 +302,7 @@ namespace OptionsDataAccess
 			{
 				try 
 				{
-					adapter.AcceptChangesDuringUpdate = false;
+					adapter.AcceptChangesDuringUpdate = true;
 					adapter.Update(tbltradePlanRule);
 					tbltradePlanRule.AcceptChanges();
 				} 
