@@ -166,9 +166,15 @@ namespace OptionsDataAccess
             // Locks this instance so concurrent Add calls do not interleave their writes; calling
             // Update on its own takes no lock.
             System.Threading.Monitor.Enter(this);
-            this.tblposition.Rows.Add(dr);
-            Update();
-            System.Threading.Monitor.Exit(this);
+            try
+            {
+                this.tblposition.Rows.Add(dr);
+                Update();
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
         }
 
         //
@@ -178,9 +184,9 @@ namespace OptionsDataAccess
         {
             try
             {
-                // Row states are left alone during the pass and accepted all at once by the
-                // AcceptChanges call below.
-                adapter.AcceptChangesDuringUpdate = false;
+                // Each row is accepted as soon as it is written, so a retry sends only the rows
+                // not yet written.
+                adapter.AcceptChangesDuringUpdate = true;
                 adapter.Update(this.tblposition);
                 // Marks every row unchanged so the next Update does not send the same changes
                 // again.
