@@ -63,7 +63,7 @@ namespace OptionsDataAccess
                         // also match. Because OLE DB binds by position, parameters must be listed
                         // in the order they appear in the SQL.
                         if(adapter.SelectCommand.CommandText.IndexOf(p.ParameterName) >= 0)
-                            adapter.SelectCommand.Parameters.Add(p);
+                            adapter.SelectCommand.Parameters.Add((OleDbParameter)((ICloneable)p).Clone());
                     }
                 }
                 adapter.Fill(_reportDataSet, kv.Key);

@@ -103,7 +103,7 @@ namespace System.Data.OleDb
         }
     }
 
-    public sealed class OleDbParameter : DbParameter
+    public sealed class OleDbParameter : DbParameter, ICloneable
     {
         OleDbType type = OleDbType.VarChar;
         bool typeSet;
@@ -128,6 +128,7 @@ namespace System.Data.OleDb
         public override DataRowVersion SourceVersion { get; set; } = DataRowVersion.Current;
         public override object Value { get; set; }
         public override void ResetDbType() { typeSet = false; }
+        object ICloneable.Clone() { return MemberwiseClone(); }
 
         /// <summary>The value as it is stored: converted to the parameter's OleDbType when one was
         /// given, and text cut to Size characters.</summary>
