@@ -118,9 +118,15 @@ namespace OptionsDataAccess
         public void Add(DataRow dr)
         {
             Monitor.Enter(lockObject);
-            this.tblaccount.Rows.Add(dr);
-            this.Update();
-            Monitor.Exit(lockObject);
+            try
+            {
+                this.tblaccount.Rows.Add(dr);
+                this.Update();
+            }
+            finally
+            {
+                Monitor.Exit(lockObject);
+            }
         }
 
         public void Update()
@@ -144,8 +150,10 @@ namespace OptionsDataAccess
                 this.adapter.Update(this.tblaccount);
                 this.tblaccount.AcceptChanges();
             }
-            // If Update throws, this is skipped and the lock stays held.
-            Monitor.Exit(lockObject);
+            finally
+            {
+                Monitor.Exit(lockObject);
+            }
         }
 
         public Decimal GetPrimaryCommission()
