@@ -78,9 +78,15 @@ namespace OptionsDataAccess
         public void Add(DataRow dr)
         {
             Monitor.Enter(lockObject);
-            tblindicatorTypes.Rows.Add(dr);
-            this.Update();
-            Monitor.Exit(lockObject);
+            try
+            {
+                tblindicatorTypes.Rows.Add(dr);
+                this.Update();
+            }
+            finally
+            {
+                Monitor.Exit(lockObject);
+            }
         }
         public void Update()
         {
@@ -106,7 +112,10 @@ namespace OptionsDataAccess
                 adapter.Update(tblindicatorTypes);
                 tblindicatorTypes.AcceptChanges();
             }
-            Monitor.Exit(lockObject);
+            finally
+            {
+                Monitor.Exit(lockObject);
+            }
         }
     }
 }
