@@ -81,9 +81,15 @@ namespace OptionsDataAccess
         public void Add(DataRow dr)
         {
             Monitor.Enter(lockObject);
-            this.tbljournalSort.Rows.Add(dr);
-            this.Update();
-            Monitor.Exit(lockObject);
+            try
+            {
+                this.tbljournalSort.Rows.Add(dr);
+                this.Update();
+            }
+            finally
+            {
+                Monitor.Exit(lockObject);
+            }
         }
 
         public void Update()
@@ -91,9 +97,9 @@ namespace OptionsDataAccess
             Monitor.Enter(lockObject);
             try
             {
-                // Row states are kept during the write so that failed rows can still be found by
-                // GetErrors.
-                this.adapter.AcceptChangesDuringUpdate = false;
+                // Written rows are accepted during the write; failed rows keep their errors so
+                // they can still be found by GetErrors.
+                this.adapter.AcceptChangesDuringUpdate = true;
                 this.adapter.Update(this.tbljournalSort);
                 this.tbljournalSort.AcceptChanges();
             }
@@ -107,7 +113,10 @@ namespace OptionsDataAccess
                 this.adapter.Update(this.tbljournalSort);
                 this.tbljournalSort.AcceptChanges();
             }
-            Monitor.Exit(lockObject);
+            finally
+            {
+                Monitor.Exit(lockObject);
+            }
         }
 
     }
