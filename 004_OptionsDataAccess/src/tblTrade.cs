@@ -192,9 +192,9 @@ namespace OptionsDataAccess
         {
             try
             {
-                // Row states stay unchanged while the adapter runs. They are all accepted together
-                // on the next line, once every row has been sent.
-                adapter.AcceptChangesDuringUpdate = false;
+                // Each row is accepted as soon as the adapter has sent it, so only rows not yet
+                // sent stay pending.
+                adapter.AcceptChangesDuringUpdate = true;
                 adapter.Update(tbltrade);
                 tbltrade.AcceptChanges();
             }
