@@ -88,9 +88,15 @@ namespace OptionsDataAccess
         public void Add(System.Data.DataRow dr)
         {
             System.Threading.Monitor.Enter(lockObject);
-            tbltradePlanRuleTrade.Rows.Add(dr);
-            Update();
-            Monitor.Exit(lockObject);
+            try
+            {
+                tbltradePlanRuleTrade.Rows.Add(dr);
+                Update();
+            }
+            finally
+            {
+                Monitor.Exit(lockObject);
+            }
         }
 
         public void Update()
@@ -98,9 +104,9 @@ namespace OptionsDataAccess
             Monitor.Enter(lockObject);
             try
             {
-                // Acceptance is deferred so that RowUpdated can still write the new key while row
-                // states are unchanged; AcceptChanges below then commits them.
-                adapter.AcceptChangesDuringUpdate = false;
+                // Each row is accepted as soon as it is saved, after RowUpdated has written its new
+                // key, so a retry does not save it again; AcceptChanges below then commits the rest.
+                adapter.AcceptChangesDuringUpdate = true;
                 // does the update and tells is to do it when a row is updated
                 adapter.Update(tbltradePlanRuleTrade);
                 tbltradePlanRuleTrade.AcceptChanges();
@@ -117,7 +123,10 @@ namespace OptionsDataAccess
                 adapter.Update(tbltradePlanRuleTrade);
                 tbltradePlanRuleTrade.AcceptChanges();
             }
-            Monitor.Exit(lockObject);
+            finally
+            {
+                Monitor.Exit(lockObject);
+            }
         }
     }
 }
