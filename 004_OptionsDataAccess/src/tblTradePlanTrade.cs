@@ -122,10 +122,16 @@ namespace OptionsDataAccess
     {
       // Monitor is re-entrant, so Update can take the same lock again from this thread.
       System.Threading.Monitor.Enter(lockObject);
-      tbltradePlanTrade.Rows.Add(dr);
-      // If Update throws, Exit below is never reached and the lock stays held by this thread.
-      Update();
-      System.Threading.Monitor.Exit(lockObject);
+      try
+      {
+        tbltradePlanTrade.Rows.Add(dr);
+        // If Update throws, the finally block below still releases the lock.
+        Update();
+      }
+      finally
+      {
+        System.Threading.Monitor.Exit(lockObject);
+      }
     }
 
     public void Update()
@@ -133,9 +139,9 @@ namespace OptionsDataAccess
       System.Threading.Monitor.Enter(lockObject);
       try
       {
-        // Rows keep their changed state until adapter.Update finishes, so a failed batch can be
-        // found with GetErrors; AcceptChanges then commits all rows together.
-        adapter.AcceptChangesDuringUpdate = false;
+        // Each row's changes are accepted as soon as it is saved, so a retry sends only rows not
+        // yet saved; a failed row can still be found with GetErrors.
+        adapter.AcceptChangesDuringUpdate = true;
         adapter.Update(tbltradePlanTrade);
         tbltradePlanTrade.AcceptChanges();
       }
@@ -151,7 +157,10 @@ namespace OptionsDataAccess
         adapter.Update(tbltradePlanTrade);
         tbltradePlanTrade.AcceptChanges();
       }
-      System.Threading.Monitor.Exit(lockObject);
+      finally
+      {
+        System.Threading.Monitor.Exit(lockObject);
+      }
     }
 
   }
