@@ -66,9 +66,15 @@ namespace OptionsDataAccess
         public void Add(DataRow dr)
         {
             System.Threading.Monitor.Enter(this);
-            tblwatch.Rows.Add(dr);
-            Update();
-            System.Threading.Monitor.Exit(this);
+            try
+            {
+                tblwatch.Rows.Add(dr);
+                Update();
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
         }
 
         //
@@ -78,7 +84,7 @@ namespace OptionsDataAccess
         {
             try
             {
-                adapter.AcceptChangesDuringUpdate = false;
+                adapter.AcceptChangesDuringUpdate = true;
                 adapter.Update(this.tblwatch);
                 this.tblwatch.AcceptChanges();
             }
