@@ -258,10 +258,10 @@ namespace OptionsApp.Controls
          {
             try
             {
-               // Only ",", "$" and spaces are removed. Text that still fails to parse, such as
-               // text with another culture's currency symbol, yields 0, and IsValidate then
-               // reports the strike as missing.
-               return Convert.ToDecimal(txtStrikePrice.Text.Replace(",", "").Replace("$", "").Replace(" ", ""));
+               // Only the current culture's group separator, "$" and spaces are removed. Text that
+               // still fails to parse, such as text with another culture's currency symbol, yields
+               // 0, and IsValidate then reports the strike as missing.
+               return Convert.ToDecimal(txtStrikePrice.Text.Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberGroupSeparator, "").Replace("$", "").Replace(" ", ""));
             }
             catch
             {
