@@ -659,6 +659,8 @@ namespace OptionsApp.Controls
                 if (!tickerRow.IsDividentRateNull())
                     this.txtDivident.Value = tickerRow.DividentRate;
             }
+            else
+                tickerPrice = 0;
 
             this.txtPrice.Value = Convert.ToDouble(tickerPrice);
             this.txtRiskFreeRate.Value = global.RiskFreeRate;
@@ -732,6 +734,8 @@ namespace OptionsApp.Controls
             lblDataStatus.Refresh();
 
             //  check for stockticker row ,removed by admin
+            if (tickerRow == null || tickerRow.TickerId != this.lstStock.Text.ToUpper().Trim())
+                tickerRow = global.stockTicker.tblstockticker.FindByTickerId(this.lstStock.Text.ToUpper().Trim());
             if (tickerRow == null)
             {
                 // A missing ticker gets a row holding its upper-cased, trimmed id, not watched, saved at
@@ -759,6 +763,7 @@ namespace OptionsApp.Controls
                 MessageBox.Show("Stock Selection Required");
                 return;
             }
+            SetTicker(lstStock.Text, lstPosExpMonth.Value);
             GetDataChain(lstStock.Text, lstPosExpMonth.Value);
         }
 
@@ -973,6 +978,7 @@ namespace OptionsApp.Controls
                 {
                     if (
                         grdPositionQuotes.Rows[e.RowIndex].Cells["colTheoValue"].Value != DBNull.Value
+                        && grdPositionQuotes.Rows[e.RowIndex].Cells["colPrice"].Value != DBNull.Value
                         && Convert.ToDecimal(grdPositionQuotes.Rows[e.RowIndex].Cells["colTheoValue"].Value) >=
                          Convert.ToDecimal(grdPositionQuotes.Rows[e.RowIndex].Cells["colPrice"].Value)
                         )
