@@ -4,6 +4,7 @@ using System.Web;
 using System.IO;
 using System.Net;
 using System.Text;
+using System.Globalization;
 using OptionsApp.GraphLibrary;
 
 namespace OptionsDataAccess
@@ -367,14 +368,14 @@ namespace OptionsDataAccess
                     {
                         try
                         {
-                            DateTime date = DateTime.Parse(values[0]);
-                            float open = float.Parse(values[1]);
-                            float high = float.Parse(values[2]);
+                            DateTime date = DateTime.Parse(values[0], CultureInfo.InvariantCulture);
+                            float open = float.Parse(values[1], CultureInfo.InvariantCulture);
+                            float high = float.Parse(values[2], CultureInfo.InvariantCulture);
                             // Field 4 is close and field 3 is low in this layout; parsing uses the
-                            // current culture's number and date format.
-                            float close = float.Parse(values[4]);
-                            float low = float.Parse(values[3]);
-                            float aclose = float.Parse(values[6]);
+                            // invariant culture's number and date format.
+                            float close = float.Parse(values[4], CultureInfo.InvariantCulture);
+                            float low = float.Parse(values[3], CultureInfo.InvariantCulture);
+                            float aclose = float.Parse(values[6], CultureInfo.InvariantCulture);
 
                             WriteRowToCache(date,
                                 aclose,
@@ -427,11 +428,13 @@ namespace OptionsDataAccess
         /// <summary>
         /// The view is sorted descending, so view[0] is the newest row and the last row is the
         /// oldest. Returns true only if the cache reaches back to the start year and forward to the
-        /// end year. An empty cache makes view[0] throw.
+        /// end year. An empty cache returns false.
         /// </summary>
         private bool CheckCache()
         {
             DataView view = this.View;
+            if (view.Count == 0)
+                return false;
             DateTime first = (DateTime)view[0][0];
             DateTime last = (DateTime)view[view.Count - 1][0];
 
