@@ -100,7 +100,8 @@ namespace OptionsApp
 
             // The buffer is allocated again on every paint at the current client size.
             // OnCellPainting draws into it, so it must exist before any cell is painted.
-            ManagedBackBuffer = graphicManager.Allocate(CreateGraphics(), ClientRectangle);
+            using (Graphics targetGraphics = CreateGraphics())
+                ManagedBackBuffer = graphicManager.Allocate(targetGraphics, ClientRectangle);
 
             // The buffer is filled off-white before the rows are drawn, so the area under and
             // beside the rows is never left with old pixels.
@@ -262,7 +263,8 @@ namespace OptionsApp
                 Size(VisibleColumnsWidth() - HorizontalScrollingOffset + 1, Height);
 
             // The buffer is rebuilt at the new size before Refresh paints synchronously.
-            ManagedBackBuffer = graphicManager.Allocate(CreateGraphics(), ClientRectangle);
+            using (Graphics targetGraphics = CreateGraphics())
+                ManagedBackBuffer = graphicManager.Allocate(targetGraphics, ClientRectangle);
             Refresh();
         }
 
