@@ -77,10 +77,10 @@ namespace OptionsApp
             {
                 WebRequest webRequest = WebRequest.Create("http://quote.yahoo.com/d/quotes.csv?s=" + quoteStringList + "&f=sl1d1t1c1ohgvj1pp2owern&e=.csv");
 
-                HttpWebResponse httpResponse = (HttpWebResponse)webRequest.GetResponse();
-
-                Stream webStream = httpResponse.GetResponseStream();
-                StreamReader sr = new StreamReader(webStream);
+                using (HttpWebResponse httpResponse = (HttpWebResponse)webRequest.GetResponse())
+                using (Stream webStream = httpResponse.GetResponseStream())
+                using (StreamReader sr = new StreamReader(webStream))
+                {
                 line = sr.ReadLine();
                 while (line != null)
                 {
@@ -247,6 +247,7 @@ namespace OptionsApp
 
                     line = sr.ReadLine();
                 }
+                }
             }
             catch (System.Exception ex)
             {
@@ -279,10 +280,10 @@ namespace OptionsApp
             {
                 WebRequest webRequest = WebRequest.Create("http://quote.yahoo.com/d/quotes.csv?s=" + quoteStringList + "&f=sl1d1t1c1ohgvj1pp2owern&e=.csv");
 
-                HttpWebResponse httpResponse = (HttpWebResponse)webRequest.GetResponse();
-
-                Stream webStream = httpResponse.GetResponseStream();
-                StreamReader sr = new StreamReader(webStream);
+                using (HttpWebResponse httpResponse = (HttpWebResponse)webRequest.GetResponse())
+                using (Stream webStream = httpResponse.GetResponseStream())
+                using (StreamReader sr = new StreamReader(webStream))
+                {
                 line = sr.ReadLine();
                 while (line != null)
                 {
@@ -456,6 +457,7 @@ namespace OptionsApp
 
                     qdList.Add(qdNew);
                     line = sr.ReadLine();
+                }
                 }
             }
             catch (System.Exception ex)
