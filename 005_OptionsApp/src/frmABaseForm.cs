@@ -28,10 +28,13 @@ namespace OptionsApp
 					}
 					break;
 				case WM_ENDSESSION:
-					// Returns 1 and disposes, and the message still reaches base handling
-					// afterwards.
-					m.Result = new IntPtr(1);
-					Dispose();
+					// Returns 1 and disposes when the session is ending, and the message
+					// still reaches base handling afterwards.
+					if(m.WParam != IntPtr.Zero)
+					{
+						m.Result = new IntPtr(1);
+						Dispose();
+					}
 					break;
 			}
 			base.WndProc(ref m);
