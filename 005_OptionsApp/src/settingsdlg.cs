@@ -454,9 +454,10 @@ namespace OptionsApp
 		{
 			if (OpacityTextBox.Text.Length > 0)
 			{
-				// Text is a percent, so "85" gives 0.85. Empty text keeps the previous value, and
-				// non-numeric text makes Convert.ToInt32 throw FormatException.
-				mOpacity = Convert.ToInt32(OpacityTextBox.Text) / 100.0;
+				// Text is a percent, so "85" gives 0.85. Empty or non-numeric text keeps the previous value.
+				int percent;
+				if (int.TryParse(OpacityTextBox.Text, out percent))
+					mOpacity = percent / 100.0;
 			}
 		}
 
@@ -465,7 +466,9 @@ namespace OptionsApp
 			if (QRefreshTimeTB.Text.Length > 0)
 			{
 				// Value is in milliseconds, per the label. Empty text keeps the previous value.
-				mRefreshTime = Convert.ToInt32(QRefreshTimeTB.Text);
+				int refreshTime;
+				if (int.TryParse(QRefreshTimeTB.Text, out refreshTime))
+					mRefreshTime = refreshTime;
 			}
 		}
 
