@@ -374,7 +374,7 @@ namespace JournalEntry
                 new RectangleF(
                 leftTextWidth + 26,
                 0,
-                this.Width - leftTextWidth + 26,
+                this.Width - leftTextWidth - 26,
                 totalTextHeight)
                 );
             topRowHeight = totalTextHeight;
