@@ -124,20 +124,26 @@ namespace OptionsDataAccess
         public void Add(DataRow dr)
         {
             Monitor.Enter(lockObject);
-            tblaccount.Rows.Add(dr);
-            // Update takes lockObject again. Monitor is re-entrant for the same thread, so this
-            // does not block.
-            this.Update();
-            Monitor.Exit(lockObject);
+            try
+            {
+                tblaccount.Rows.Add(dr);
+                // Update takes lockObject again. Monitor is re-entrant for the same thread, so this
+                // does not block.
+                this.Update();
+            }
+            finally
+            {
+                Monitor.Exit(lockObject);
+            }
         }
         public void Update()
         {
             Monitor.Enter(lockObject);
             try
             {
-                // When false, rows keep their Added or Modified state through the adapter call.
-                // The AcceptChanges below then marks them all unchanged together.
-                adapter.AcceptChangesDuringUpdate = false;
+                // Each row is accepted as soon as it is written, so a retry sends only the rows
+                // not yet written.
+                adapter.AcceptChangesDuringUpdate = true;
                 this.adapter.Update(tblaccount);
                 tblaccount.AcceptChanges();
             }
@@ -153,7 +159,10 @@ namespace OptionsDataAccess
                 adapter.Update(tblaccount);
                 tblaccount.AcceptChanges();
             }
-            Monitor.Exit(lockObject);
+            finally
+            {
+                Monitor.Exit(lockObject);
+            }
         }
 
         public decimal GetPrimaryCommission()

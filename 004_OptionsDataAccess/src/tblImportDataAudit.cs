@@ -123,9 +123,15 @@ namespace OptionsDataAccess
         public void Add(DataRow dr)
         {
             Monitor.Enter(lockObject);
-            this.tblaccount.Rows.Add(dr);
-            this.Update();
-            Monitor.Exit(lockObject);
+            try
+            {
+                this.tblaccount.Rows.Add(dr);
+                this.Update();
+            }
+            finally
+            {
+                Monitor.Exit(lockObject);
+            }
         }
 
         public void Update()
@@ -133,9 +139,9 @@ namespace OptionsDataAccess
             Monitor.Enter(lockObject);
             try
             {
-                // Rows stay in their changed state during the adapter's write, so GetErrors can
-                // still find the failed rows if the write stops partway.
-                this.adapter.AcceptChangesDuringUpdate = false;
+                // Each row is accepted as soon as it is written, so a retry sends only the rows
+                // not yet written.
+                this.adapter.AcceptChangesDuringUpdate = true;
                 this.adapter.Update(this.tblaccount);
                 this.tblaccount.AcceptChanges();
             }
@@ -149,8 +155,10 @@ namespace OptionsDataAccess
                 this.adapter.Update(this.tblaccount);
                 this.tblaccount.AcceptChanges();
             }
-            // If Update throws, this line is skipped and the lock stays held.
-            Monitor.Exit(lockObject);
+            finally
+            {
+                Monitor.Exit(lockObject);
+            }
         }
 
         public Decimal GetPrimaryCommission()

@@ -134,9 +134,9 @@ namespace OptionsDataAccess
             Monitor.Enter(lockObject);
             try
             {
-                // Row states are kept during the write so that failed rows remain visible to
-                // GetErrors.
-                this.adapter.AcceptChangesDuringUpdate = false;
+                // Each row is accepted as soon as it is written, so a retry sends only the rows
+                // not yet written.
+                this.adapter.AcceptChangesDuringUpdate = true;
                 this.adapter.Update(this.tblaccount);
                 this.tblaccount.AcceptChanges();
             }

@@ -129,10 +129,9 @@ namespace OptionsDataAccess
             {
                 try
                 {
-                    // AcceptChanges is deferred to the explicit calls below, so the identity
-                    // written in RowUpdated is kept and rows still count as changed if the update
-                    // fails.
-                    adapter.AcceptChangesDuringUpdate = false;
+                    // Each row is accepted as soon as it is written, so a retry sends only the rows
+                    // not yet written.
+                    adapter.AcceptChangesDuringUpdate = true;
                     adapter.Update(tblaccount);
                     tblaccount.AcceptChanges();
 

@@ -82,9 +82,9 @@ namespace OptionsDataAccess
 			{
 				try
 				{
-					// With this off, rows stay marked as changed after the adapter runs.
-					// AcceptChanges below clears them only once the update call returns.
-					adapter.AcceptChangesDuringUpdate = false;
+					// Each row is accepted as soon as it is written, so a retry sends only the rows
+					// not yet written.
+					adapter.AcceptChangesDuringUpdate = true;
 					adapter.Update(this.tbllinks);
 					this.tbllinks.AcceptChanges();
 				}

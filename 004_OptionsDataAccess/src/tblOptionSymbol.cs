@@ -127,7 +127,7 @@ namespace OptionsDataAccess
             {
                 try
                 {
-                    adapter.AcceptChangesDuringUpdate = false;
+                    adapter.AcceptChangesDuringUpdate = true;
                     adapter.Update(tblOptionSymbols);
                     tblOptionSymbols.AcceptChanges();
                 }

@@ -82,18 +82,24 @@ namespace OptionsDataAccess
         public void Add(DataRow dr)
         {
             Monitor.Enter(lockObject);
-            tblreportType.Rows.Add(dr);
-            this.Update();
-            Monitor.Exit(lockObject);
+            try
+            {
+                tblreportType.Rows.Add(dr);
+                this.Update();
+            }
+            finally
+            {
+                Monitor.Exit(lockObject);
+            }
         }
         public void Update()
         {
             Monitor.Enter(lockObject);
             try
             {
-                // When false, row states are kept until the AcceptChanges call below marks them
-                // all unchanged.
-                adapter.AcceptChangesDuringUpdate = false;
+                // Each row is accepted as soon as it is written, so a retry sends only the rows
+                // not yet written.
+                adapter.AcceptChangesDuringUpdate = true;
                 this.adapter.Update(tblreportType);
                 tblreportType.AcceptChanges();
             }
@@ -109,7 +115,10 @@ namespace OptionsDataAccess
                 adapter.Update(tblreportType);
                 tblreportType.AcceptChanges();
             }
-            Monitor.Exit(lockObject);
+            finally
+            {
+                Monitor.Exit(lockObject);
+            }
         }
     }
 }

@@ -88,7 +88,7 @@ namespace OptionsDataAccess
             {
                 try
                 {
-                    adapter.AcceptChangesDuringUpdate = false;
+                    adapter.AcceptChangesDuringUpdate = true;
                     adapter.Update(tblstockticker);
                     tblstockticker.AcceptChanges();
                 }

@@ -72,7 +72,7 @@ namespace OptionsDataAccess
             {
                 try
                 {
-                    adapter.AcceptChangesDuringUpdate = false;
+                    adapter.AcceptChangesDuringUpdate = true;
                     adapter.Update(tbltradePlan);
                     tbltradePlan.AcceptChanges();
                 }

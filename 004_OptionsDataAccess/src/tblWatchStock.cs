@@ -66,7 +66,7 @@ namespace OptionsDataAccess
             {
                 try
                 {
-                    adapter.AcceptChangesDuringUpdate = false;
+                    adapter.AcceptChangesDuringUpdate = true;
                     adapter.Update(tblwatchStock);
                     tblwatchStock.AcceptChanges();
                 }
