@@ -499,9 +499,10 @@ namespace OptionsDataAccess
                     string expireyear = pairs[1];
                     System.Net.WebRequest req = System.Net.WebRequest.Create("http://finance.yahoo.com/q/op?s=" + ticker + "&m=" + expireyear);
                     req.Timeout = 30000;
-                    System.Net.WebResponse response = req.GetResponse();
-                    System.IO.StreamReader sr = new System.IO.StreamReader(response.GetResponseStream());
-                    string tmpS = sr.ReadToEnd();
+                    string tmpS;
+                    using (System.Net.WebResponse response = req.GetResponse())
+                    using (System.IO.StreamReader sr = new System.IO.StreamReader(response.GetResponseStream()))
+                        tmpS = sr.ReadToEnd();
                     // Rows before the "PUT OPTIONS" heading are calls and rows after it are puts;
                     // if the heading is missing the index is -1 and every row counts as a put.
                     int optionTypkeCalls_Puts = tmpS.ToUpper().IndexOf("PUT OPTIONS");
@@ -579,8 +580,6 @@ namespace OptionsDataAccess
                         OptionChains.Add(option);
                     }
                     req = null;
-                    response.Close();
-                    sr.Close();
                     if (UpdateStatus != null)
                     {
                         UpdateStatus(counter, new EventArgs());
