@@ -139,6 +139,14 @@ public class DataLayerTests
 
         ws.Delete(); stocks.Update();
         watch.Delete(); watches.Update();
+        // A save that meets a row gone from the database drops that row and sends the rest again,
+        // without repeating what it has already written.
+        var ko = tickers.tblstockticker.NewtblStockTickerRow();
+        ko.TickerId = "KO";
+        tickers.tblstockticker.AddtblStockTickerRow(ko);
+        tickers.Update();
+        Scalar(con, "DELETE FROM tblStockTicker WHERE TickerId = 'KO'");
+        ko.Price = 60m;
         ibm.Delete(); tickers.Update();
         Assert.Equal(0, new tblWatchStock(con).tblwatchStock.Count);
         Assert.Equal(0, new tblStockTicker(con).tblstockticker.Count);
@@ -167,6 +175,10 @@ public class DataLayerTests
         // Strike 100, price 100, one year, 5% and 20% volatility: 10.45, delta N(0.35).
         Assert.Equal(10.45, (double)chain[1]["TheoValue"], 2);
         Assert.Equal(0.637, (double)chain[1]["Delta"], 3);
+        // A 2% dividend yield: d1 = 0.25, delta e^(-0.02) * N(0.25), gamma e^(-0.02) * n(0.25) / 20.
+        chain = options.GetOptionChainView("IBM", next.Month, next.Year, (int)SecurityTypeId.Call, 100, 1, 0.05, 0.2, 0.02, true);
+        Assert.Equal(0.587, (double)chain[1]["Delta"], 3);
+        Assert.Equal(0.0190, (double)chain[1]["Gamma"], 4);
 
         options.CleanOldOptionValues(DateTime.Today);
         Assert.Null(new tblOptionSymbol(con, DateTime.MinValue).tblOptionSymbols.FindByOptionId("IBMOLD"));

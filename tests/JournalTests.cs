@@ -349,10 +349,12 @@ public class JournalTests
         DateTime enter = new DateTime(2020, 3, 2);
         Save(global, "XYZ", enter, enter.AddDays(9), Leg("XYZ", PositionTypId.StockLong, 100, 10, 0, enter.AddDays(9), 12));
         Save(global, "QRS", enter, DateTime.MinValue, Leg("QRSAI", PositionTypId.CallLong, 2, 1.5m, 45, DateTime.MinValue, 0));
+        // Month code M is a January put.
+        Save(global, "TUV", enter, DateTime.MinValue, Leg("TUVMI", PositionTypId.PutLong, 1, 2, 45, DateTime.MinValue, 0));
         string file = Path.Combine(Path.GetTempPath(), "journal-" + Guid.NewGuid().ToString("N") + ".txt");
 
         ImportExport(global, true, file);
-        Assert.Equal(2, File.ReadAllLines(file).Length);
+        Assert.Equal(3, File.ReadAllLines(file).Length);
         GlobalControler other = TestDatabase.OpenFresh();
         ImportExport(other, false, file);
 

@@ -130,6 +130,7 @@ public partial class MainWindowTests
                 Assert.Equal("50", Field<TextBox>(dlg, "OpacityTextBox").Text);
                 Assert.Equal("20000", Field<TextBox>(dlg, "QRefreshTimeTB").Text);
                 Field<TextBox>(dlg, "OpacityTextBox").Text = "70";
+                Field<TextBox>(dlg, "QRefreshTimeTB").Text = "2x";
                 Field<TrackBar>(dlg, "DisplaySpeedTBar").Value = 20;
                 Click(dlg, "OnTrackBarScroll");
                 Field<ComboBox>(dlg, "cmbDock").SelectedIndex = 2;
@@ -139,6 +140,7 @@ public partial class MainWindowTests
             Assert.Equal(0.7, t.GetPreferences.Opacity, 3);
             Assert.Equal(20, t.GetPreferences.DisplaySpeed);
             Assert.Equal(2, t.GetPreferences.DockType);
+            Assert.Equal(20000, t.GetPreferences.RefreshTime);
         }
     }
 
