@@ -12,16 +12,16 @@ namespace OptionsApp
 	{
 		protected override void WndProc(ref System.Windows.Forms.Message m)
 		{
-			const int WM_BLC = 0x11;
+			const int WM_QUERYENDSESSION = 0x11;
 			const int WM_ENDSESSION = 0x16;
 
-			IntPtr MUX_CLOSEPORT = new System.IntPtr(1);
+			IntPtr ENDSESSION_CLOSEAPP = new System.IntPtr(1);
 
 			switch(m.Msg)
 			{
-				case WM_BLC:
+				case WM_QUERYENDSESSION:
 					// Disposes only when LParam equals 1; any other value passes straight on.
-					if(Object.Equals(m.LParam, MUX_CLOSEPORT))
+					if(Object.Equals(m.LParam, ENDSESSION_CLOSEAPP))
 					{
 						m.Result = new IntPtr(1);
 						Dispose();
