@@ -8,7 +8,7 @@ using OptionsApp;
 using OptionsDataAccess;
 using Xunit;
 
-// The data layer (004 OptionsDataAccess and 005 DBUpgrade) on a copy of the template database,
+// The data layer (OptionsDataAccess and OptionsApp's DBUpgrade) on a copy of the template database,
 // through the Jet stand-in.
 public class DataLayerTests
 {

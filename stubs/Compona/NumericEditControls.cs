@@ -1,5 +1,5 @@
 // Stand-in for the Compona numeric edit controls (IntegerEditControl, DecimalEditControl and the enums
-// their designers set), written from the program's own callers in 005_OptionsApp (IntegerTextBox,
+// their designers set), written from the program's own callers in OptionsApp (IntegerTextBox,
 // CalcOptionPosition, ChainDataControl, frmTradePosition, frmSettingsTypeList). It is a TextBox that
 // holds a numeric Value kept within MinValue..MaxValue, shows it with the prefix, postfix, group and
 // decimal symbols set on it, reads typed text back into Value, steps by Increment on the Up/Down keys,

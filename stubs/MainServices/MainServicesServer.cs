@@ -1,6 +1,6 @@
 // Local stand-in of the maker's MainServices web service (sign-in/update server), which cannot be
 // had. It is not that service: a small HTTP server answering the four SOAP 1.1 operations that
-// OptionsApp's proxy (005_OptionsApp/src/MainServices/Reference.cs) calls:
+// OptionsApp's proxy (OptionsApp/src/MainServices/Reference.cs) calls:
 //   UpgradeDate        -> this machine's current date
 //   ValidRegistration  -> always refuses (no registration is ever returned)
 //   UpgradeAvailable   -> the current version stored under the asked key in this server's own settings

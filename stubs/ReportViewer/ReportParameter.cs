@@ -1,5 +1,5 @@
 // Stand-in for the report viewer's ReportParameter (Microsoft.Reporting.WinForms), written from
-// its callers in 004 (ReportService and the rpt* classes): a named report parameter with its
+// its callers in OptionsDataAccess (ReportService and the rpt* classes): a named report parameter with its
 // value. Only the members the program uses.
 namespace Microsoft.Reporting.WinForms
 {

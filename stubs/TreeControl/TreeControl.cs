@@ -1,5 +1,5 @@
 // Stand-in for the TreeViewAdv tree control, written from its one caller in the program
-// (005_OptionsApp/src/Controls/TradePlan.cs). TreeViewAdv is a WinForms TreeView that shows a
+// (OptionsApp/src/Controls/TradePlan.cs). TreeViewAdv is a WinForms TreeView that shows a
 // TreeModel: each model Node gets a TreeNodeAdv (whose Tag is the Node) and the view follows the
 // model as nodes are added, removed or changed. The row text comes from the Node property named by
 // the NodeTextBox's DataPropertyName; with a NodeCheckBox among the NodeControls the rows get check

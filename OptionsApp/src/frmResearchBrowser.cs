@@ -8,7 +8,7 @@ namespace OptionsApp
     /// Written for this build from its caller frmMain (the Research button and Tools menu): a
     /// window with one tab per ticker (AddTab). Each tab opens the research links from the
     /// settings (ResearchLink1 and ResearchLink2, the ticker added to the end) in its browser.
-    /// The tab control is a plain TabControl: 001_ResearchControl holds only the designer and
+    /// The tab control is a plain TabControl: ResearchControl holds only the designer and
     /// appearance enum of its own tab control.
     /// </summary>
     public class frmResearchBrowser : frmABaseForm

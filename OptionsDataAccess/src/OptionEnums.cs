@@ -36,7 +36,7 @@ namespace OptionsDataAccess
     public enum AccountTypeId { Virtual = 2 }
 
     /// <summary>
-    /// What TradeSpread needs of the program's controller (005 GlobalControler implements it).
+    /// What TradeSpread needs of the program's controller (OptionsApp's GlobalControler implements it).
     /// </summary>
     public interface IGlobalControler
     {

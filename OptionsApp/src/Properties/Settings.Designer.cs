@@ -3,7 +3,7 @@ namespace OptionsApp.Properties {
     
     /// <summary>
     /// The program's settings, read from the applicationSettings section of OptionsApp.exe.config
-    /// (005_OptionsApp/app.config). The defaults below apply when the file holds no value.
+    /// (OptionsApp/app.config). The defaults below apply when the file holds no value.
     /// </summary>
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "9.0.0.0")]
