@@ -59,13 +59,20 @@ public class LibraryTests
 
         // YearlyCalendar: the event text is written in the March row, in the cell of the 15th only.
         var yearly = new YearlyCalendar { Size = new Size(43 + 1 + 31 * 40, 264), DisplayYear = 2024 };
-        yearly.EventItems.Add(new EventItem(day, "Expiry"));
+        var expiry = new EventItem(day, "Expiry");
+        yearly.EventItems.Add(expiry);
         Control march = yearly.Controls[2];
         using (Bitmap bmp = Paint(march))
         {
             Assert.True(Marks(bmp, 14 * 40, 0, 38, march.Height) > 0);
             Assert.Equal(0, Marks(bmp, 13 * 40, 0, 38, march.Height));
         }
+
+        // With custom colours on, the date of a removed event paints as a plain day again.
+        march.GetType().GetProperty("UseCustomEventColors").SetValue(march, true);
+        yearly.EventItems.Remove(expiry);
+        using (Bitmap bmp = Paint(march))
+            Assert.Equal(0, Marks(bmp, 14 * 40, 0, 38, march.Height));
     }
 
     [Fact]

@@ -268,6 +268,8 @@ namespace AlphaCalendars
 			if (MonthEventItems[item.EventDate] != null) {
 				EventItems TEventItems = (EventItems)MonthEventItems[item.EventDate];
 				TEventItems.Remove(item);
+				if (TEventItems.Count == 0)
+					MonthEventItems.Remove(item.EventDate);
 			}
 			Invalidate();
 		}
