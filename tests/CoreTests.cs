@@ -35,6 +35,19 @@ public class CoreTests
         Assert.Equal("http://127.0.0.1/research", again.ResearchLink1);
     }
 
+    // A new leg's commission comes from the account marked primary, not from the first account.
+    [Fact]
+    public void PrimaryCommissionComesFromTheAccountMarkedPrimary()
+    {
+        GlobalControler global = OpenFresh();
+        var accounts = global.Accounts.tblaccount;
+        accounts[0].PrimaryAccount = false;
+        accounts[1].PrimaryAccount = true;
+        accounts[1].DefaultCommission = 9.95m;
+        global.Accounts.Update();
+        Assert.Equal(9.95m, global.Accounts.GetPrimaryCommission());
+    }
+
     [Fact]
     public void TradeSpreadSavedThroughControlerComesBackWithItsStrategy()
     {

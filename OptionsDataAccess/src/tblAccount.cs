@@ -167,9 +167,11 @@ namespace OptionsDataAccess
 
         public decimal GetPrimaryCommission()
         {
-            // An empty filter returns every row. The first one's DefaultCommission is used, and 0
-            // is returned when there are no accounts.
-            OptionsAppDataSet.tblAccountRow[] drr = (OptionsAppDataSet.tblAccountRow[])this.tblaccount.Select("");
+            // The account marked primary gives the commission. With none marked, the first row is
+            // used, and 0 is returned when there are no accounts.
+            OptionsAppDataSet.tblAccountRow[] drr = (OptionsAppDataSet.tblAccountRow[])this.tblaccount.Select("PrimaryAccount = true");
+            if (drr.Length == 0)
+                drr = (OptionsAppDataSet.tblAccountRow[])this.tblaccount.Select("");
             if (drr.Length > 0)
                 return drr[0].DefaultCommission;
             return 0;
