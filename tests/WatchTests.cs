@@ -155,6 +155,9 @@ public class WatchTests
                 // From the 6th day of history (k = 5) to today.
                 Field<DateTimePicker>(analyze, "txtDateStart").Value = days[5];
                 Field<DateTimePicker>(analyze, "txtDateEnd").Value = DateTime.Now;
+                // The server has no index history; the stocks' results are still shown.
+                foreach (string index in new[] { "chkCompairDow", "chkCompairNAS", "chkCompairSP" })
+                    Field<CheckBox>(analyze, index).Checked = true;
                 using (var dialogs = new Dialogs())
                 {
                     Click(analyze, "btnAnalyze_Click");
@@ -222,25 +225,34 @@ public class WatchTests
         int target = global.watch.tblwatch.Cast<OptionsAppDataSet.tblWatchRow>().Single(w => w.WatchName == "Target").WatchId;
         string file = dir + "watch.txt";
 
-        foreach (int watchId in new[] { source, target })
+        // With smart export on, the file's SYM and SMART columns are not stored on import.
+        OptionsApp.Properties.Settings.Default["OptionsSmartExport"] = true;
+        try
         {
-            using (var frm = new frmImportExportDataWatch(global, watchId))
-            using (var dialogs = new Dialogs())
+            foreach (int watchId in new[] { source, target })
             {
-                frm.Show();
-                ListBox columns = Field<ListBox>(frm, "lstColumns");
-                foreach (string column in new[] { "TickerId", "StockName" })
+                using (var frm = new frmImportExportDataWatch(global, watchId))
+                using (var dialogs = new Dialogs())
                 {
-                    columns.SelectedValue = column;
-                    Click(frm, "btnAddColumn_Click");
+                    frm.Show();
+                    ListBox columns = Field<ListBox>(frm, "lstColumns");
+                    foreach (string column in new[] { "TickerId", "StockName" })
+                    {
+                        columns.SelectedValue = column;
+                        Click(frm, "btnAddColumn_Click");
+                    }
+                    Field<TextBox>(frm, "txtFileLocation").Text = file;
+                    if (watchId == target)
+                        Field<RadioButton>(frm, "rdImportData").Checked = true;
+                    Click(frm, "btnSave_Click");
+                    Assert.Empty(dialogs.Stray);
+                    Assert.Equal(DialogResult.OK, frm.DialogResult);
                 }
-                Field<TextBox>(frm, "txtFileLocation").Text = file;
-                if (watchId == target)
-                    Field<RadioButton>(frm, "rdImportData").Checked = true;
-                Click(frm, "btnSave_Click");
-                Assert.Empty(dialogs.Stray);
-                Assert.Equal(DialogResult.OK, frm.DialogResult);
             }
+        }
+        finally
+        {
+            OptionsApp.Properties.Settings.Default["OptionsSmartExport"] = false;
         }
 
         var imported = global.watchStock.tblwatchStock.Cast<OptionsAppDataSet.tblWatchStockRow>().Where(r => r.WatchId == target).OrderBy(r => r.TickerId).ToList();

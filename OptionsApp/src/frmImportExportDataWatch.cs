@@ -386,6 +386,9 @@ namespace OptionsApp
                     decimal decTmp;
                     int intTmp;
                     string colName = c.ColumnName;
+                    // SYM, SMART and any other column the stock ticker table lacks are not stored.
+                    if (!global.stockTicker.tblstockticker.Columns.Contains(colName))
+                        continue;
                     // The target type for each file column is taken from the stock ticker schema.
                     // A value that is DBNull, empty or does not parse is skipped. An existing
                     // ticker keeps its stored value and a new one keeps the column default.

@@ -230,56 +230,58 @@ namespace OptionsApp.Controls {
                 // is not moved to any added date.
                 StockHistory hist = StockHistory.GetStockHistory("^DJI", System.DateTime.Now.AddYears(-1).Year, System.DateTime.Now.Year, global.dbLocation.UserSettingsLocationData, true);
 
-                // Get Dates Requested
-                DateTime dateStart = txtDateStart.Value;
-                DateTime dateEnd = txtDateEnd.Value;
-                DateTime dteRunning = DateTime.MinValue;
-                decimal startPrice = 0;
-                decimal dayPrice = 0;
-                hist.HistoryData.DefaultView.Sort = "Date";
-                foreach (DataRowView dv in hist.HistoryData.DefaultView) {
-                    dteRunning = Convert.ToDateTime(dv["Date"]);
-                    // Don't collect unless its within the period
-                    if (dteRunning >= dateStart) {
-                        // Don't collect if beyond the end period
-                        if (dteRunning > dateEnd) {
-                            break;
-                        }
+                if (hist != null) {
+                    // Get Dates Requested
+                    DateTime dateStart = txtDateStart.Value;
+                    DateTime dateEnd = txtDateEnd.Value;
+                    DateTime dteRunning = DateTime.MinValue;
+                    decimal startPrice = 0;
+                    decimal dayPrice = 0;
+                    hist.HistoryData.DefaultView.Sort = "Date";
+                    foreach (DataRowView dv in hist.HistoryData.DefaultView) {
+                        dteRunning = Convert.ToDateTime(dv["Date"]);
+                        // Don't collect unless its within the period
+                        if (dteRunning >= dateStart) {
+                            // Don't collect if beyond the end period
+                            if (dteRunning > dateEnd) {
+                                break;
+                            }
 
-                        dayPrice = Convert.ToDecimal(dv["Adjusted"]);
+                            dayPrice = Convert.ToDecimal(dv["Adjusted"]);
 
-                        AnalyzeWatchResultsRow analyzeWatchResults = analyzeWatchResultsDow.NewAnalyzeWatchResultsRow();
-                        // Start price being set on first date
+                            AnalyzeWatchResultsRow analyzeWatchResults = analyzeWatchResultsDow.NewAnalyzeWatchResultsRow();
+                            // Start price being set on first date
 
-                        if (startPrice == 0) {
-                            startPrice = dayPrice;
-                            dateStart = dteRunning;
-                        }
-                        double dayRatio = Convert.ToDouble(System.Math.Round((dayPrice - startPrice) / startPrice, 2));
+                            if (startPrice == 0) {
+                                startPrice = dayPrice;
+                                dateStart = dteRunning;
+                            }
+                            double dayRatio = Convert.ToDouble(System.Math.Round((dayPrice - startPrice) / startPrice, 2));
 
-                        // Find Date if already entered
-                        AnalyzeWatchResultsRow existResult = analyzeWatchResultsDow.FindByDate(dteRunning.Date);
+                            // Find Date if already entered
+                            AnalyzeWatchResultsRow existResult = analyzeWatchResultsDow.FindByDate(dteRunning.Date);
                         
-                        // If not there's,create it
-                        if (existResult == null) {
-                            existResult = analyzeWatchResultsDow.NewAnalyzeWatchResultsRow();
-                            // Force date only
-                            existResult.Date = dteRunning.Date;
-                            analyzeWatchResultsDow.AddAnalyzeWatchResultsRow(existResult);
+                            // If not there's,create it
+                            if (existResult == null) {
+                                existResult = analyzeWatchResultsDow.NewAnalyzeWatchResultsRow();
+                                // Force date only
+                                existResult.Date = dteRunning.Date;
+                                analyzeWatchResultsDow.AddAnalyzeWatchResultsRow(existResult);
+                            }
+                            // For user to see what's collected if needed
+                            existResult.Description = "";
+                            // Update information
+                            existResult.TotalCount += 1;
+                            existResult.WatchPriceDayTotal += dayPrice;
+                            existResult.WatchPriceStartTotal += startPrice;
+
+                            existResult.AcceptChanges();
+
+                            existResult.WactchReturnPercent = (existResult.WatchPriceDayTotal - existResult.WatchPriceStartTotal) / existResult.WatchPriceStartTotal;
+                            existResult.WactchReturnPercentAvg = (existResult.WactchReturnPercent) / existResult.TotalCount;
+
+                            existResult.AcceptChanges();
                         }
-                        // For user to see what's collected if needed
-                        existResult.Description = "";
-                        // Update information
-                        existResult.TotalCount += 1;
-                        existResult.WatchPriceDayTotal += dayPrice;
-                        existResult.WatchPriceStartTotal += startPrice;
-
-                        existResult.AcceptChanges();
-
-                        existResult.WactchReturnPercent = (existResult.WatchPriceDayTotal - existResult.WatchPriceStartTotal) / existResult.WatchPriceStartTotal;
-                        existResult.WactchReturnPercentAvg = (existResult.WactchReturnPercent) / existResult.TotalCount;
-
-                        existResult.AcceptChanges();
                     }
                 }
 
@@ -290,56 +292,58 @@ namespace OptionsApp.Controls {
                 // Same steps as the Dow series, using the NASDAQ index symbol.
                 StockHistory hist = StockHistory.GetStockHistory("^IXIC", System.DateTime.Now.AddYears(-1).Year, System.DateTime.Now.Year, global.dbLocation.UserSettingsLocationData, true);
 
-                // Get Dates Requested
-                DateTime dateStart = txtDateStart.Value;
-                DateTime dateEnd = txtDateEnd.Value;
-                DateTime dteRunning = DateTime.MinValue;
-                decimal startPrice = 0;
-                decimal dayPrice = 0;
-                hist.HistoryData.DefaultView.Sort = "Date";
-                foreach (DataRowView dv in hist.HistoryData.DefaultView) {
-                    dteRunning = Convert.ToDateTime(dv["Date"]);
-                    // Don't collect unless its within the period
-                    if (dteRunning >= dateStart) {
-                        // Don't collect if beyond the end period
-                        if (dteRunning > dateEnd) {
-                            break;
-                        }
+                if (hist != null) {
+                    // Get Dates Requested
+                    DateTime dateStart = txtDateStart.Value;
+                    DateTime dateEnd = txtDateEnd.Value;
+                    DateTime dteRunning = DateTime.MinValue;
+                    decimal startPrice = 0;
+                    decimal dayPrice = 0;
+                    hist.HistoryData.DefaultView.Sort = "Date";
+                    foreach (DataRowView dv in hist.HistoryData.DefaultView) {
+                        dteRunning = Convert.ToDateTime(dv["Date"]);
+                        // Don't collect unless its within the period
+                        if (dteRunning >= dateStart) {
+                            // Don't collect if beyond the end period
+                            if (dteRunning > dateEnd) {
+                                break;
+                            }
 
-                        dayPrice = Convert.ToDecimal(dv["Adjusted"]);
+                            dayPrice = Convert.ToDecimal(dv["Adjusted"]);
 
-                        AnalyzeWatchResultsRow analyzeWatchResults = analyzeWatchResultsNAS.NewAnalyzeWatchResultsRow();
-                        // Start price being set on first date
+                            AnalyzeWatchResultsRow analyzeWatchResults = analyzeWatchResultsNAS.NewAnalyzeWatchResultsRow();
+                            // Start price being set on first date
 
-                        if (startPrice == 0) {
-                            startPrice = dayPrice;
-                            dateStart = dteRunning;
-                        }
-                        double dayRatio = Convert.ToDouble(System.Math.Round((dayPrice - startPrice) / startPrice, 2));
+                            if (startPrice == 0) {
+                                startPrice = dayPrice;
+                                dateStart = dteRunning;
+                            }
+                            double dayRatio = Convert.ToDouble(System.Math.Round((dayPrice - startPrice) / startPrice, 2));
 
-                        // Find Date if already entered
-                        AnalyzeWatchResultsRow existResult = analyzeWatchResultsNAS.FindByDate(dteRunning.Date);
+                            // Find Date if already entered
+                            AnalyzeWatchResultsRow existResult = analyzeWatchResultsNAS.FindByDate(dteRunning.Date);
                         
-                        // If not there's,create it
-                        if (existResult == null) {
-                            existResult = analyzeWatchResultsNAS.NewAnalyzeWatchResultsRow();
-                            // Force date only
-                            existResult.Date = dteRunning.Date;
-                            analyzeWatchResultsNAS.AddAnalyzeWatchResultsRow(existResult);
+                            // If not there's,create it
+                            if (existResult == null) {
+                                existResult = analyzeWatchResultsNAS.NewAnalyzeWatchResultsRow();
+                                // Force date only
+                                existResult.Date = dteRunning.Date;
+                                analyzeWatchResultsNAS.AddAnalyzeWatchResultsRow(existResult);
+                            }
+                            // For user to see what's collected if needed
+                            existResult.Description = "";
+                            // Update information
+                            existResult.TotalCount += 1;
+                            existResult.WatchPriceDayTotal += dayPrice;
+                            existResult.WatchPriceStartTotal += startPrice;
+
+                            existResult.AcceptChanges();
+
+                            existResult.WactchReturnPercent = (existResult.WatchPriceDayTotal - existResult.WatchPriceStartTotal) / existResult.WatchPriceStartTotal;
+                            existResult.WactchReturnPercentAvg = (existResult.WactchReturnPercent) / existResult.TotalCount;
+
+                            existResult.AcceptChanges();
                         }
-                        // For user to see what's collected if needed
-                        existResult.Description = "";
-                        // Update information
-                        existResult.TotalCount += 1;
-                        existResult.WatchPriceDayTotal += dayPrice;
-                        existResult.WatchPriceStartTotal += startPrice;
-
-                        existResult.AcceptChanges();
-
-                        existResult.WactchReturnPercent = (existResult.WatchPriceDayTotal - existResult.WatchPriceStartTotal) / existResult.WatchPriceStartTotal;
-                        existResult.WactchReturnPercentAvg = (existResult.WactchReturnPercent) / existResult.TotalCount;
-
-                        existResult.AcceptChanges();
                     }
                 }
 
@@ -350,56 +354,58 @@ namespace OptionsApp.Controls {
                 // Same steps as the Dow series, using the S&P 500 index symbol.
                 StockHistory hist = StockHistory.GetStockHistory("^GSPC", System.DateTime.Now.AddYears(-1).Year, System.DateTime.Now.Year, global.dbLocation.UserSettingsLocationData, true);
 
-                // Get Dates Requested
-                DateTime dateStart = txtDateStart.Value;
-                DateTime dateEnd = txtDateEnd.Value;
-                DateTime dteRunning = DateTime.MinValue;
-                decimal startPrice = 0;
-                decimal dayPrice = 0;
-                hist.HistoryData.DefaultView.Sort = "Date";
-                foreach (DataRowView dv in hist.HistoryData.DefaultView) {
-                    dteRunning = Convert.ToDateTime(dv["Date"]);
-                    // Don't collect unless its within the period
-                    if (dteRunning >= dateStart) {
-                        // Don't collect if beyond the end period
-                        if (dteRunning > dateEnd) {
-                            break;
-                        }
+                if (hist != null) {
+                    // Get Dates Requested
+                    DateTime dateStart = txtDateStart.Value;
+                    DateTime dateEnd = txtDateEnd.Value;
+                    DateTime dteRunning = DateTime.MinValue;
+                    decimal startPrice = 0;
+                    decimal dayPrice = 0;
+                    hist.HistoryData.DefaultView.Sort = "Date";
+                    foreach (DataRowView dv in hist.HistoryData.DefaultView) {
+                        dteRunning = Convert.ToDateTime(dv["Date"]);
+                        // Don't collect unless its within the period
+                        if (dteRunning >= dateStart) {
+                            // Don't collect if beyond the end period
+                            if (dteRunning > dateEnd) {
+                                break;
+                            }
 
-                        dayPrice = Convert.ToDecimal(dv["Adjusted"]);
+                            dayPrice = Convert.ToDecimal(dv["Adjusted"]);
 
-                        AnalyzeWatchResultsRow analyzeWatchResults = analyzeWatchResultsSP.NewAnalyzeWatchResultsRow();
-                        // Start price being set on first date
+                            AnalyzeWatchResultsRow analyzeWatchResults = analyzeWatchResultsSP.NewAnalyzeWatchResultsRow();
+                            // Start price being set on first date
 
-                        if (startPrice == 0) {
-                            startPrice = dayPrice;
-                            dateStart = dteRunning;
-                        }
-                        double dayRatio = Convert.ToDouble(System.Math.Round((dayPrice - startPrice) / startPrice, 2));
+                            if (startPrice == 0) {
+                                startPrice = dayPrice;
+                                dateStart = dteRunning;
+                            }
+                            double dayRatio = Convert.ToDouble(System.Math.Round((dayPrice - startPrice) / startPrice, 2));
 
-                        // Find Date if already entered
-                        AnalyzeWatchResultsRow existResult = analyzeWatchResultsSP.FindByDate(dteRunning.Date);
+                            // Find Date if already entered
+                            AnalyzeWatchResultsRow existResult = analyzeWatchResultsSP.FindByDate(dteRunning.Date);
                         
-                        // If not there's,create it
-                        if (existResult == null) {
-                            existResult = analyzeWatchResultsSP.NewAnalyzeWatchResultsRow();
-                            // Force date only
-                            existResult.Date = dteRunning.Date;
-                            analyzeWatchResultsSP.AddAnalyzeWatchResultsRow(existResult);
+                            // If not there's,create it
+                            if (existResult == null) {
+                                existResult = analyzeWatchResultsSP.NewAnalyzeWatchResultsRow();
+                                // Force date only
+                                existResult.Date = dteRunning.Date;
+                                analyzeWatchResultsSP.AddAnalyzeWatchResultsRow(existResult);
+                            }
+                            // For user to see what's collected if needed
+                            existResult.Description = "";
+                            // Update information
+                            existResult.TotalCount += 1;
+                            existResult.WatchPriceDayTotal += dayPrice;
+                            existResult.WatchPriceStartTotal += startPrice;
+
+                            existResult.AcceptChanges();
+
+                            existResult.WactchReturnPercent = (existResult.WatchPriceDayTotal - existResult.WatchPriceStartTotal) / existResult.WatchPriceStartTotal;
+                            existResult.WactchReturnPercentAvg = (existResult.WactchReturnPercent) / existResult.TotalCount;
+
+                            existResult.AcceptChanges();
                         }
-                        // For user to see what's collected if needed
-                        existResult.Description = "";
-                        // Update information
-                        existResult.TotalCount += 1;
-                        existResult.WatchPriceDayTotal += dayPrice;
-                        existResult.WatchPriceStartTotal += startPrice;
-
-                        existResult.AcceptChanges();
-
-                        existResult.WactchReturnPercent = (existResult.WatchPriceDayTotal - existResult.WatchPriceStartTotal) / existResult.WatchPriceStartTotal;
-                        existResult.WactchReturnPercentAvg = (existResult.WactchReturnPercent) / existResult.TotalCount;
-
-                        existResult.AcceptChanges();
                     }
                 }
 
