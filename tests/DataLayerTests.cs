@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.Common;
 using System.IO;
+using System.Linq;
 using System.Threading.Tasks;
 using DorsaVan;
 using OptionsApp;
@@ -43,8 +44,13 @@ public class DataLayerTests
         Assert.Equal(11, Convert.ToInt32(Scalar(con, "Select DatabaseVersion from tblSystemInfo")));
         // v4 adds the report types and v11 removes the sixth.
         Assert.Equal(5, new tblReportType(con).tblreportType.Count);
-        // ReLoadData runs every step again on an up-to-date database.
+        // ReLoadData runs every step again on an up-to-date database; a saved journal sort stays.
+        var sorts = new tblJournalSort(con);
+        var sort = sorts.tbljournalSort.NewtblJournalSortRow();
+        sort.ColumnName = "TickerId";
+        sorts.Add(sort);
         Upgrade(global, true);
+        Assert.Equal("TickerId", new tblJournalSort(con).tbljournalSort.Cast<OptionsAppDataSet.tblJournalSortRow>().Single().ColumnName);
         Assert.Equal(11, Convert.ToInt32(Scalar(con, "Select DatabaseVersion from tblSystemInfo")));
         // v9 adds Short Condor with its four legs, once.
         Assert.Equal("Short Condor", new tblOptionsStrategy(con).tbloptionsstrategy.FindByStrategyId((int)StrategyId.ShortCondor).StrategyName);
@@ -244,5 +250,25 @@ public class DataLayerTests
         Assert.Equal(table.Rows.Count, history.HistoryData.Rows.Count);
         // Log returns alternate +-ln(1.1): their standard deviation, annualised over 252 days.
         Assert.Equal(Math.Log(1.1) * Math.Sqrt(252), history.HistoricVolatility, 2);
+    }
+
+    // The grid export writes the rows a filtered grid shows, into the named file in the folder.
+    [Fact]
+    public void GridTabExportWritesTheShownRowsToTheNamedFile()
+    {
+        string dir = TestDatabase.NewUserFolder();
+        var table = new DataTable();
+        table.Columns.Add("TickerId");
+        foreach (string ticker in new[] { "IBM", "KO", "T" })
+            table.Rows.Add(ticker);
+        table.DefaultView.RowFilter = "TickerId <> 'KO'";
+        using (var form = new System.Windows.Forms.Form())
+        {
+            var grid = new System.Windows.Forms.DataGridView { DataSource = table, AllowUserToAddRows = false };
+            form.Controls.Add(grid);
+            form.Show();
+            DataImportExport.ExportTabFile(dir, "grid.txt", grid);
+        }
+        Assert.Equal(new[] { "IBM", "T" }, File.ReadAllLines(Path.Combine(dir, "grid.txt")));
     }
 }

@@ -21,6 +21,11 @@ namespace OptionsApp
 		/// and runs the next step.
 		/// </summary>
 		int dbVersion = 1;
+
+		/// <summary>
+		/// True when every step runs again on a database that may already hold the user's rows.
+		/// </summary>
+		bool forceDBUpgrade;
 		
 		#endregion
 		 
@@ -37,6 +42,7 @@ namespace OptionsApp
 			
 		{
 
+			this.forceDBUpgrade = forceDBUpgrade;
 			OleDbCommand oleDBCmd = new OleDbCommand("Select DatabaseVersion from tblSystemInfo", con);
 
             // Opens the connection only if the caller left it closed. The finally block below
@@ -458,28 +464,32 @@ namespace OptionsApp
 
             oleDBCmd.CommandText = "Create Table tblJournalSort(JournalSortId COUNTER CONSTRAINT PrimaryKey PRIMARY KEY, ColumnDesc Text(50), ColumnName Text(50), SortDirection  Text(50) )";
             ExecuteWithoutExeption(oleDBCmd);
-            // Clears the table whether it was just created or already existed, so a forced rerun
-            // starts it empty.
+            // Clears a table that already existed, except on a forced rerun, which keeps the
+            // sort, layouts and import definitions the user has saved.
             oleDBCmd.CommandText = "Delete from tblJournalSort";
-            ExecuteWithoutExeption(oleDBCmd);
+            if (!forceDBUpgrade)
+                ExecuteWithoutExeption(oleDBCmd);
 
             oleDBCmd.CommandText = "Create Table tblTableColumns(TableColumnName Text(100) CONSTRAINT PrimaryKey PRIMARY KEY, ColumnDesc Text(50), ColumnOrderNum integer )";
             ExecuteWithoutExeption(oleDBCmd);
             oleDBCmd.CommandText = "Delete from tblTableColumns";
-            ExecuteWithoutExeption(oleDBCmd);
+            if (!forceDBUpgrade)
+                ExecuteWithoutExeption(oleDBCmd);
 
             // Empty tables are created for the import definitions, their column layouts and the
             // import audit. The Delete statements that follow empty any copies that already
-            // existed.
+            // existed, except on a forced rerun.
             oleDBCmd.CommandText = "Create Table tblImportExportData(ImportExportDataId COUNTER CONSTRAINT PrimaryKey PRIMARY KEY, ImportExportDataName Text(50), ImportData bit, ImportFileType integer, ImportFile Memo, ImportAccountId integer, ImportDateStart Date, ImportDateEnd Date,ImportDuplicates bit, ImportBackup bit, ImportTable Text(50), ImportEnabled bit )";
             ExecuteWithoutExeption(oleDBCmd);
             oleDBCmd.CommandText = "Delete from tblImportExportData";
-            ExecuteWithoutExeption(oleDBCmd);
+            if (!forceDBUpgrade)
+                ExecuteWithoutExeption(oleDBCmd);
 
             oleDBCmd.CommandText = "Create Table tblImportExportDataFile(ImportExportDataFileId COUNTER CONSTRAINT PrimaryKey PRIMARY KEY, ImportExportDataId integer,  ColumnName Text(50), ColumnDesc Text(50), ColumnNumber integer, ColumnStartPos integer)";
             ExecuteWithoutExeption(oleDBCmd);
             oleDBCmd.CommandText = "Delete from tblImportExportDataFile";
-            ExecuteWithoutExeption(oleDBCmd);
+            if (!forceDBUpgrade)
+                ExecuteWithoutExeption(oleDBCmd);
 
             oleDBCmd.CommandText = "Create Table tblImportDataAudit(ImportDataAuditId COUNTER CONSTRAINT PrimaryKey PRIMARY KEY, ImportExportDataId integer, ImportFile memo, ImportDataDate Date)";
             ExecuteWithoutExeption(oleDBCmd);
@@ -759,6 +769,7 @@ namespace OptionsApp
             oleDBCmd.CommandText = "Create Table tblApplicationConfig( ApplicationConfigId Text(50) CONSTRAINT PrimaryKey PRIMARY KEY, ApplicationConfigValue Text(250))";
             ExecuteWithoutExeption(oleDBCmd);
 
+            OleDbDataReader reader = null;
             try
             {
 
@@ -766,7 +777,7 @@ namespace OptionsApp
                 // below. Adding or reordering a column requires changing those indexes to match.
                 oleDBCmd.CommandText = "select top 1 DISPLAY_INACTIVE, SelWatchListId, SelMode,SelJournalView, SelJournalSort,SelJournalDisplayType, ResearchLink1, ResearchLink2, RefreshSecond, RefreshSecondsRemain, QuoteSourceId, DateRangeStart, DateRangeEnd, ResearchBrowser, SelJournalViewAccount, AdvancedSortEnabled, AdvacedSortString, CompactJournalView, PercentJournalView, ShowChainPricer, RiskFreeRate, WatchlistShowNotes, ViewRetirement,ViewWebPublish from tblSystemInfo";
                 
-                OleDbDataReader reader = oleDBCmd.ExecuteReader();
+                reader = oleDBCmd.ExecuteReader();
 
                 reader.Read();
                 bool dispIncActive = reader.GetBoolean(0);
@@ -858,6 +869,11 @@ namespace OptionsApp
             {
                 // do nothing this export is optional.
                 // if the optiopns have already been removed from tblSystemInfo, this routine will error.
+                // A reader left open by a failed read would make the statements below fail.
+                if (reader != null)
+                {
+                    reader.Close();
+                }
             }
 
 

@@ -97,7 +97,7 @@ namespace OptionsDataAccess
         dt.Columns.Add(dc);
       }
 
-      for (int i = 0; i <= dv.Table.Rows.Count - 1; i++)
+      for (int i = 0; i <= dv.Count - 1; i++)
       {
         DataRow dr = dt.NewRow();
         for (int j = 0; j < dt.Columns.Count; j++)
@@ -115,9 +115,8 @@ namespace OptionsDataAccess
       if (dv != null)
       {
         OutPutFileName = OutPutFileName.Replace(".doc", "").Replace(".xls", "").Replace(".txt", "").Replace(".csv", "");
-        // The whole OutPutFilePath is written; OutPutFileName is trimmed of extensions here but
-        // never passed on.
-        DataImportExport.ExportTabFile(OutPutFilePath, dv);
+        // The file is OutPutFileName, trimmed of extensions, in the folder OutPutFilePath.
+        DataImportExport.ExportTabFile(Path.Combine(OutPutFilePath, OutPutFileName), dv);
       }
 
 
