@@ -373,17 +373,19 @@ namespace OptionsDataAccess
                                 UpdateStatus(counter, new EventArgs());
                             }
 
-                            // Any field that fell back to a default aborts the rest of this batch,
-                            // because the rethrow below leaves the read loop and reaches the outer
-                            // catch.
+                            // A field that fell back to a default is reported as a failure through
+                            // the catch below; the read goes on with the next row.
                             if (erroTracking.Length > 0)
                             {
                                 throw new ApplicationException("Quote Service errorTracking: " + erroTracking);
                             }
                         }
-                        catch(Exception ex)
+                        catch(Exception)
                         {
-                            throw new ApplicationException(ex.Message + ex.StackTrace.ToString() + "Quote Service errorTracking: " + erroTracking + quoteString + line.ToString(), ex);
+                            if (DataConnectionFailed != null)
+                            {
+                                DataConnectionFailed(this, new EventArgs());
+                            }
                         }
                         finally
                         {

@@ -1461,6 +1461,11 @@ namespace OptionsDataAccess
         {
             get
             {
+                // Gives 0 when no start price was set.
+                if (StartStockPrice == 0)
+                {
+                    return 0;
+                }
                 return PriceChange / StartStockPrice;
             }
         }
